@@ -907,31 +907,31 @@ namespace AxEWDRAWLib
 		{
 			// The null test skips the call when no handler is attached, so an event with no
 			// subscribers does nothing.
-			if (a != null) { a(sender, e); }
+			if (clickEvent != null) { clickEvent(sender, e); }
 		}
 		internal void RaiseOnDblClick(object sender, System.EventArgs e)
 		{
-			if (c != null) { c(sender, e); }
+			if (dblClick != null) { dblClick(sender, e); }
 		}
 		internal void RaiseOnMouseMoveEvent(object sender, _DAdrawEvents_MouseMoveEvent e)
 		{
-			if (d != null) { d(sender, e); }
+			if (mouseMoveEvent != null) { mouseMoveEvent(sender, e); }
 		}
 		internal void RaiseOnMouseDownEvent(object sender, _DAdrawEvents_MouseDownEvent e)
 		{
-			if (f != null) { f(sender, e); }
+			if (mouseDownEvent != null) { mouseDownEvent(sender, e); }
 		}
 		internal void RaiseOnMouseUpEvent(object sender, _DAdrawEvents_MouseUpEvent e)
 		{
-			if (h != null) { h(sender, e); }
+			if (mouseUpEvent != null) { mouseUpEvent(sender, e); }
 		}
 		internal void RaiseOnKeyDownEvent(object sender, _DAdrawEvents_KeyDownEvent e)
 		{
-			if (i != null) { i(sender, e); }
+			if (keyDownEvent != null) { keyDownEvent(sender, e); }
 		}
 		internal void RaiseOnKeyUpEvent(object sender, _DAdrawEvents_KeyUpEvent e)
 		{
-			if (j != null) { j(sender, e); }
+			if (keyUpEvent != null) { keyUpEvent(sender, e); }
 		}
 		/// <summary>
 		/// The event object is passed on as created by the multicaster. Handlers receive its public
@@ -939,58 +939,58 @@ namespace AxEWDRAWLib
 		/// </summary>
 		internal void RaiseOnGetProcInfo(object sender, _DAdrawEvents_GetProcInfoEvent e)
 		{
-			if (k != null) { k(sender, e); }
+			if (getProcInfo != null) { getProcInfo(sender, e); }
 		}
 		internal void RaiseOnViewMouseMove(object sender, _DAdrawEvents_ViewMouseMoveEvent e)
 		{
-			if (l != null) { l(sender, e); }
+			if (viewMouseMove != null) { viewMouseMove(sender, e); }
 		}
 		internal void RaiseOnViewMouseDown(object sender, _DAdrawEvents_ViewMouseDownEvent e)
 		{
-			if (m != null) { m(sender, e); }
+			if (viewMouseDown != null) { viewMouseDown(sender, e); }
 		}
 		internal void RaiseOnViewMouseUp(object sender, _DAdrawEvents_ViewMouseUpEvent e)
 		{
-			if (n != null) { n(sender, e); }
+			if (viewMouseUp != null) { viewMouseUp(sender, e); }
 		}
 		internal void RaiseOnAfterInit(object sender, System.EventArgs e)
 		{
-			if (o != null) { o(sender, e); }
+			if (afterInit != null) { afterInit(sender, e); }
 		}
 		internal void RaiseOnViewKeyUp(object sender, _DAdrawEvents_ViewKeyUpEvent e)
 		{
-			if (p != null) { p(sender, e); }
+			if (viewKeyUp != null) { viewKeyUp(sender, e); }
 		}
 		internal void RaiseOnViewKeyDown(object sender, _DAdrawEvents_ViewKeyDownEvent e)
 		{
-			if (q != null) { q(sender, e); }
+			if (viewKeyDown != null) { viewKeyDown(sender, e); }
 		}
 		internal void RaiseOnMouseDownOver(object sender, _DAdrawEvents_MouseDownOverEvent e)
 		{
-			if (t != null) { t(sender, e); }
+			if (mouseDownOver != null) { mouseDownOver(sender, e); }
 		}
 		internal void RaiseOnPolyLineDimMove(object sender, _DAdrawEvents_PolyLineDimMoveEvent e)
 		{
-			if (w != null) { w(sender, e); }
+			if (polyLineDimMove != null) { polyLineDimMove(sender, e); }
 		}
 		internal void RaiseOnEndAxisMove(object sender, _DAdrawEvents_EndAxisMoveEvent e)
 		{
-			if (aa != null) { aa(sender, e); }
+			if (endAxisMove != null) { endAxisMove(sender, e); }
 		}
 		internal void RaiseOnEnterNumInfo(object sender, _DAdrawEvents_EnterNumInfoEvent e)
 		{
-			if (ab != null) { ab(sender, e); }
+			if (enterNumInfo != null) { enterNumInfo(sender, e); }
 		}
 		internal void RaiseOnEndAxisMoveEnt(object sender, _DAdrawEvents_EndAxisMoveEntEvent e)
 		{
-			if (ac != null) { ac(sender, e); }
+			if (endAxisMoveEnt != null) { endAxisMoveEnt(sender, e); }
 		}
 		/// <summary>
 		/// This uses plain EventArgs, so no drop data reaches handlers through this wrapper.
 		/// </summary>
 		internal void RaiseOnMOnDrop(object sender, System.EventArgs e)
 		{
-			if (ad != null) { ad(sender, e); }
+			if (mOnDrop != null) { mOnDrop(sender, e); }
 		}
 
 	}

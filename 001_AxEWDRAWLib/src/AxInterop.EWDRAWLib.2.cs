@@ -6,8 +6,6 @@ namespace AxEWDRAWLib {
     /// <summary>
     /// AxHost of _DAdraw
     /// </summary>
-    [global::System.Windows.Forms.AxHost.ClsidAttribute("{05870c58-4f79-46f1-ae70-bcebe4a53fe9}")]
-    [global::System.ComponentModel.DesignTimeVisibleAttribute(true)]
     public partial class AxEWdraw : global::System.Windows.Forms.AxHost {
         
         /// <summary>

@@ -252,6 +252,56 @@ namespace EWDRAWLib
     }
 
     /// <summary>
+    /// Event side of _DAdrawEvents: one add_X and remove_X pair per event, each taking the
+    /// matching handler delegate below. _DAdrawEvents_EventProvider implements it over the
+    /// control's connection point.
+    /// </summary>
+    [ComVisible(false)]
+    public interface _DAdrawEvents_Event
+    {
+        void add_Click(_DAdrawEvents_ClickEventHandler handler);
+        void remove_Click(_DAdrawEvents_ClickEventHandler handler);
+        void add_DblClick(_DAdrawEvents_DblClickEventHandler handler);
+        void remove_DblClick(_DAdrawEvents_DblClickEventHandler handler);
+        void add_MouseMove(_DAdrawEvents_MouseMoveEventHandler handler);
+        void remove_MouseMove(_DAdrawEvents_MouseMoveEventHandler handler);
+        void add_MouseDown(_DAdrawEvents_MouseDownEventHandler handler);
+        void remove_MouseDown(_DAdrawEvents_MouseDownEventHandler handler);
+        void add_MouseUp(_DAdrawEvents_MouseUpEventHandler handler);
+        void remove_MouseUp(_DAdrawEvents_MouseUpEventHandler handler);
+        void add_KeyDown(_DAdrawEvents_KeyDownEventHandler handler);
+        void remove_KeyDown(_DAdrawEvents_KeyDownEventHandler handler);
+        void add_KeyUp(_DAdrawEvents_KeyUpEventHandler handler);
+        void remove_KeyUp(_DAdrawEvents_KeyUpEventHandler handler);
+        void add_GetProcInfo(_DAdrawEvents_GetProcInfoEventHandler handler);
+        void remove_GetProcInfo(_DAdrawEvents_GetProcInfoEventHandler handler);
+        void add_ViewMouseMove(_DAdrawEvents_ViewMouseMoveEventHandler handler);
+        void remove_ViewMouseMove(_DAdrawEvents_ViewMouseMoveEventHandler handler);
+        void add_ViewMouseDown(_DAdrawEvents_ViewMouseDownEventHandler handler);
+        void remove_ViewMouseDown(_DAdrawEvents_ViewMouseDownEventHandler handler);
+        void add_ViewMouseUp(_DAdrawEvents_ViewMouseUpEventHandler handler);
+        void remove_ViewMouseUp(_DAdrawEvents_ViewMouseUpEventHandler handler);
+        void add_AfterInit(_DAdrawEvents_AfterInitEventHandler handler);
+        void remove_AfterInit(_DAdrawEvents_AfterInitEventHandler handler);
+        void add_ViewKeyUp(_DAdrawEvents_ViewKeyUpEventHandler handler);
+        void remove_ViewKeyUp(_DAdrawEvents_ViewKeyUpEventHandler handler);
+        void add_ViewKeyDown(_DAdrawEvents_ViewKeyDownEventHandler handler);
+        void remove_ViewKeyDown(_DAdrawEvents_ViewKeyDownEventHandler handler);
+        void add_MouseDownOver(_DAdrawEvents_MouseDownOverEventHandler handler);
+        void remove_MouseDownOver(_DAdrawEvents_MouseDownOverEventHandler handler);
+        void add_PolyLineDimMove(_DAdrawEvents_PolyLineDimMoveEventHandler handler);
+        void remove_PolyLineDimMove(_DAdrawEvents_PolyLineDimMoveEventHandler handler);
+        void add_EndAxisMove(_DAdrawEvents_EndAxisMoveEventHandler handler);
+        void remove_EndAxisMove(_DAdrawEvents_EndAxisMoveEventHandler handler);
+        void add_EnterNumInfo(_DAdrawEvents_EnterNumInfoEventHandler handler);
+        void remove_EnterNumInfo(_DAdrawEvents_EnterNumInfoEventHandler handler);
+        void add_EndAxisMoveEnt(_DAdrawEvents_EndAxisMoveEntEventHandler handler);
+        void remove_EndAxisMoveEnt(_DAdrawEvents_EndAxisMoveEntEventHandler handler);
+        void add_MOnDrop(_DAdrawEvents_MOnDropEventHandler handler);
+        void remove_MOnDrop(_DAdrawEvents_MOnDropEventHandler handler);
+    }
+
+    /// <summary>
     /// Managed handler types for the events above. ComVisible(false) keeps them out of any exported
     /// type library. Each one's parameter list must match its interface method exactly, because the
     /// event wrapper forwards the arguments unchanged.

@@ -1474,9 +1474,46 @@ namespace EWDRAWLib
             this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) connectionPointContainer;
         }
 
+        /// <summary>
+        /// Releases what the adds left behind: every sink helper still in the list is unadvised
+        /// and the connection point is released, under the same lock as add and remove. A
+        /// finalizer must not throw, so a failing release is dropped.
+        /// </summary>
+        ~_DAdrawEvents_EventProvider()
+        {
+            this.Release();
+        }
+
+        private void Release()
+        {
+            bool lockTaken = false;
+            try
+            {
+                Monitor.Enter(this, ref lockTaken);
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (_DAdrawEvents_SinkHelper helper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    Monitor.Exit(this);
+                }
+            }
+        }
+
         public void Dispose()
         {
-            this.Finalize();
+            this.Release();
             // After this call, the runtime does not also call the finalizer on this object.
             GC.SuppressFinalize(this);
         }

@@ -1,0 +1,7 @@
+#!/bin/sh
+# Builds every part and runs all the tests under Mono, in a virtual display.
+set -e
+cd "$(dirname "$0")"
+dotnet build tests/Tests.csproj
+packages=$(dotnet nuget locals global-packages --list | sed 's/^global-packages: //')
+xvfb-run -a mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" tests/bin/Debug/net48/Tests.dll
