@@ -127,7 +127,9 @@ public class FlatTextTests : IDisposable
     {
         int first = 0, second = 0;
         _DAdrawEvents_ClickEventHandler one = () => first++, two = () => second++;
-        var provider = new _DAdrawEvents_EventProvider(this.control);
+        // The provider comes from the event interface's attribute, as the runtime finds it.
+        var type = typeof(_DAdrawEvents_Event).GetCustomAttribute<System.Runtime.InteropServices.ComEventInterfaceAttribute>().EventProvider;
+        var provider = (_DAdrawEvents_Event)Activator.CreateInstance(type, new object[] { this.control });
         provider.add_Click(one);
         provider.add_Click(two);
         Input(this.control, "OnClick", EventArgs.Empty);
@@ -135,7 +137,7 @@ public class FlatTextTests : IDisposable
         provider.remove_Click(one);
         Input(this.control, "OnClick", EventArgs.Empty);
         Assert.Equal(new[] { 1, 2 }, new[] { first, second });
-        provider.Dispose();
+        ((IDisposable)provider).Dispose();
         Input(this.control, "OnClick", EventArgs.Empty);
         Assert.Equal(new[] { 1, 2 }, new[] { first, second });
     }

@@ -256,6 +256,7 @@ namespace EWDRAWLib
     /// matching handler delegate below. _DAdrawEvents_EventProvider implements it over the
     /// control's connection point.
     /// </summary>
+    [ComEventInterface(typeof(_DAdrawEvents), typeof(_DAdrawEvents_EventProvider))]
     [ComVisible(false)]
     public interface _DAdrawEvents_Event
     {
