@@ -2,7 +2,7 @@
 # Builds every part and runs all the tests under Mono, in a virtual display.
 set -e
 cd "$(dirname "$0")"
-for project in 003_FlatText/FlatText.csproj 004_RectOrTri/RectOrTri.csproj tests/Tests.csproj; do
+for project in FlatText/FlatText.csproj RectOrTri/RectOrTri.csproj tests/Tests.csproj; do
     dotnet build "$project"
 done
 packages=$(dotnet nuget locals global-packages --list | sed 's/^global-packages: //')
