@@ -87,7 +87,7 @@ namespace AxEWDRAWLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PointDistance", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double ret = ((double)(this.ocx.PointDistance(spX, spY, spZ, epX, epY, epZ)));
+            double ret = this.ocx.PointDistance(spX, spY, spZ, epX, epY, epZ);
             return ret;
         }
 
@@ -503,7 +503,7 @@ namespace AxEWDRAWLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDist", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double ret = ((double)(this.ocx.GetDist(ref spX, ref spY, ref spZ, ref epX, ref epY, ref epZ)));
+            double ret = this.ocx.GetDist(ref spX, ref spY, ref spZ, ref epX, ref epY, ref epZ);
             return ret;
         }
 
@@ -867,16 +867,13 @@ namespace AxEWDRAWLib
             return ret;
         }
 
-        /// <summary>
-        /// The cast to double leaves the component's value as returned.
-        /// </summary>
         public virtual double GetEntWidth(int iD)
         {
             if ((this.ocx == null))
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEntWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double ret = ((double)(this.ocx.GetEntWidth(iD)));
+            double ret = this.ocx.GetEntWidth(iD);
             return ret;
         }
 
@@ -1021,7 +1018,7 @@ namespace AxEWDRAWLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLayerLineWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double ret = ((double)(this.ocx.GetLayerLineWidth(layerName)));
+            double ret = this.ocx.GetLayerLineWidth(layerName);
             return ret;
         }
 

@@ -78,9 +78,7 @@ namespace AxEWDRAWLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetEntityInvisible", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The cast to bool is a no-op kept from the interop signature, and removing it does
-            // not change behaviour.
-            bool pRetVal = this.ocx.SetEntityInvisible(ent, ((bool)(isInvisible)));
+            bool pRetVal = this.ocx.SetEntityInvisible(ent, isInvisible);
             return pRetVal;
         }
 
@@ -122,9 +120,9 @@ namespace AxEWDRAWLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetORTHOAngle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The double cast is an identity conversion. The angle is forwarded in whatever unit
-            // the native control expects, with no conversion done here.
-            this.ocx.SetORTHOAngle(((double)(angle)));
+            // The angle is forwarded in whatever unit the native control expects, with no
+            // conversion done here.
+            this.ocx.SetORTHOAngle(angle);
         }
 
         /// <summary>
@@ -151,7 +149,7 @@ namespace AxEWDRAWLib
             // The SetDim* setters only forward one value each. They hold no state on the managed
             // side, so reading back or restoring a previous value has to go through the native
             // control.
-            this.ocx.SetDimExe(((double)(value)));
+            this.ocx.SetDimExe(value);
         }
 
         public virtual void SetDimExo(double value)
@@ -160,7 +158,7 @@ namespace AxEWDRAWLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetDimExo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            this.ocx.SetDimExo(((double)(value)));
+            this.ocx.SetDimExo(value);
         }
 
         public virtual void SetDimAsz(double value)
@@ -169,7 +167,7 @@ namespace AxEWDRAWLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetDimAsz", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            this.ocx.SetDimAsz(((double)(value)));
+            this.ocx.SetDimAsz(value);
         }
 
         public virtual void SetDimTxsty(string value)
@@ -180,7 +178,7 @@ namespace AxEWDRAWLib
             }
             // A null string is forwarded as is. How it is marshalled and interpreted is left to
             // COM interop and the native control.
-            this.ocx.SetDimTxsty(((string)(value)));
+            this.ocx.SetDimTxsty(value);
         }
 
         public virtual void SetDimTxt(double value)
@@ -189,7 +187,7 @@ namespace AxEWDRAWLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetDimTxt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            this.ocx.SetDimTxt(((double)(value)));
+            this.ocx.SetDimTxt(value);
         }
 
         public virtual void SetDimGap(double value)
@@ -198,7 +196,7 @@ namespace AxEWDRAWLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetDimGap", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            this.ocx.SetDimGap(((double)(value)));
+            this.ocx.SetDimGap(value);
         }
 
         public virtual void SetDimDec(short value)
@@ -210,7 +208,7 @@ namespace AxEWDRAWLib
             // The value stays a short throughout. A caller holding an int must narrow it before
             // calling, and values outside the Int16 range will not compile without an explicit
             // cast.
-            this.ocx.SetDimDec(((short)(value)));
+            this.ocx.SetDimDec(value);
         }
 
         public virtual void CompudToShape(int ent)
@@ -379,8 +377,8 @@ namespace AxEWDRAWLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EXPSTL", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // isBin is forwarded as a COM boolean, and the cast is a no-op.
-            int pRetVal = this.ocx.EXPSTL(ent, filename, ((bool)(isBin)));
+            // isBin is forwarded as a COM boolean.
+            int pRetVal = this.ocx.EXPSTL(ent, filename, isBin);
             return pRetVal;
         }
 
@@ -420,9 +418,8 @@ namespace AxEWDRAWLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ProjectPointDistance", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The native result is already a double, so the outer cast changes nothing. isWidth is
-            // forwarded unchanged and selects behaviour inside the native control.
-            double pRetVal = ((double)(this.ocx.ProjectPointDistance(pnt1, pnt2, midpt1, midpt2, isWidth)));
+            // isWidth is forwarded unchanged and selects behaviour inside the native control.
+            double pRetVal = this.ocx.ProjectPointDistance(pnt1, pnt2, midpt1, midpt2, isWidth);
             return pRetVal;
         }
 
@@ -524,8 +521,7 @@ namespace AxEWDRAWLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSingleWallHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The double cast is an identity conversion on a double result.
-            double pRetVal = ((double)(this.ocx.GetSingleWallHeight(ent)));
+            double pRetVal = this.ocx.GetSingleWallHeight(ent);
             return pRetVal;
         }
 
@@ -537,7 +533,7 @@ namespace AxEWDRAWLib
             }
             // The flag and the height travel together in a single call. There is no separate
             // managed state that could drift out of step.
-            this.ocx.SetDrawWallHeight(isOn, ((double)(height)));
+            this.ocx.SetDrawWallHeight(isOn, height);
         }
 
         public virtual bool SetGroupDepth(int ent, double depth)
@@ -546,8 +542,8 @@ namespace AxEWDRAWLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetGroupDepth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The depth cast to double is a no-op and is forwarded unchanged.
-            bool pRetVal = this.ocx.SetGroupDepth(ent, ((double)(depth)));
+            // The depth is forwarded unchanged.
+            bool pRetVal = this.ocx.SetGroupDepth(ent, depth);
             return pRetVal;
         }
 
@@ -609,7 +605,7 @@ namespace AxEWDRAWLib
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetEntDisplayMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The mode is forwarded as a short without range checking.
-            bool pRetVal = this.ocx.SetEntDisplayMode(ent, ((short)(mode)));
+            bool pRetVal = this.ocx.SetEntDisplayMode(ent, mode);
             return pRetVal;
         }
 

@@ -10,7 +10,7 @@ namespace AxEWDRAWLib {
         /// exception.
         /// </summary>
         public virtual bool DelSelfDefHole(int ent) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DelSelfDefHole", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             // The result is handed back unchanged. This wrapper never checks ent, so an unknown
@@ -25,7 +25,7 @@ namespace AxEWDRAWLib {
         /// ClearSortForInclinedPlank, which act on whatever the control holds when they are called.
         /// </summary>
         public virtual bool SetInclinedPlank(int ent, bool isOn) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetInclinedPlank", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             bool b = this.ocx.SetInclinedPlank(ent, isOn); 
@@ -37,7 +37,7 @@ namespace AxEWDRAWLib {
         /// reflects the control's state at that moment.
         /// </summary>
         public virtual int SortForInclinedPlank() { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SortForInclinedPlank", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             int b = this.ocx.SortForInclinedPlank(); 
@@ -48,7 +48,7 @@ namespace AxEWDRAWLib {
         /// This call returns nothing, so the caller gets no sign of whether anything was cleared.
         /// </summary>
         public virtual void ClearSortForInclinedPlank() { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ClearSortForInclinedPlank", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             this.ocx.ClearSortForInclinedPlank(); 
@@ -59,7 +59,7 @@ namespace AxEWDRAWLib {
         /// within whatever collection the control indexes.
         /// </summary>
         public virtual bool IsPlankHoleOutline(int index) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsPlankHoleOutline", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             bool b = this.ocx.IsPlankHoleOutline(index); 
@@ -71,7 +71,7 @@ namespace AxEWDRAWLib {
         /// Their meaning and valid ranges are set by the control alone.
         /// </summary>
         public virtual bool SetWJParamaters(int index, int wjtype, int htype, int etype, double hpr1, double hpr2, double hpr3, double hpr4) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetWJParamaters", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             bool b = this.ocx.SetWJParamaters(index, wjtype, htype, etype, hpr1, hpr2, hpr3, hpr4); 
@@ -83,7 +83,7 @@ namespace AxEWDRAWLib {
         /// parameter calls.
         /// </summary>
         public virtual int GetWJParamaterSize() { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetWJParamaterSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             int b = this.ocx.GetWJParamaterSize(); 
@@ -95,7 +95,7 @@ namespace AxEWDRAWLib {
         /// is out of range gives no error at this level.
         /// </summary>
         public virtual void ComposeSmallPriority(bool isOn) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ComposeSmallPriority", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             this.ocx.ComposeSmallPriority(isOn); 
@@ -106,21 +106,21 @@ namespace AxEWDRAWLib {
         /// the control unchanged.
         /// </summary>
         public virtual void ComposeMinVSpace(double minvalue) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ComposeMinVSpace", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             this.ocx.ComposeMinVSpace(minvalue); 
         }
 
         public virtual void ComposeForceV(bool isOn) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ComposeForceV", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             this.ocx.ComposeForceV(isOn); 
         }
 
         public virtual void EnableSkipGrpBund(bool isOn) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnableSkipGrpBund", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             this.ocx.EnableSkipGrpBund(isOn); 
@@ -132,7 +132,7 @@ namespace AxEWDRAWLib {
         /// open.
         /// </summary>
         public virtual void BeginAddSelfDefWJ() { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("BeginAddSelfDefWJ", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             this.ocx.BeginAddSelfDefWJ(); 
@@ -144,7 +144,7 @@ namespace AxEWDRAWLib {
         /// here.
         /// </summary>
         public virtual bool AddSelfDefWJ(int ent, int wjtype, int state, int ord, object pnt1, object pnt2, object pnt3, object pnt4, object basept, object normal, object dir1, object dir2) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddSelfDefWJ", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             bool b = this.ocx.AddSelfDefWJ(ent, wjtype, state, ord, pnt1, pnt2, pnt3, pnt4, basept, normal, dir1, dir2); 
@@ -155,7 +155,7 @@ namespace AxEWDRAWLib {
         /// The int returned by End is passed back unchanged. Its meaning is set by the control.
         /// </summary>
         public virtual int EndAddSelfDefWJ() { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EndAddSelfDefWJ", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             int b = this.ocx.EndAddSelfDefWJ(); 
@@ -167,7 +167,7 @@ namespace AxEWDRAWLib {
         /// checks its index in this file.
         /// </summary>
         public virtual int GetSelfDefWJSize() { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelfDefWJSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             int b = this.ocx.GetSelfDefWJSize(); 
@@ -179,7 +179,7 @@ namespace AxEWDRAWLib {
         /// between reads, the same index can refer to a different record.
         /// </summary>
         public virtual int GetSelfDefWJPlankID(int index) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelfDefWJPlankID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             int b = this.ocx.GetSelfDefWJPlankID(index); 
@@ -192,7 +192,7 @@ namespace AxEWDRAWLib {
         /// are set by the control.
         /// </summary>
         public virtual bool GetSelfDefWJRect(int index, ref double p1x, ref double p1y, ref double p1z, ref double p2x, ref double p2y, ref double p2z, ref double p3x, ref double p3y, ref double p3z, ref double p4x, ref double p4y, ref double p4z) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelfDefWJRect", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             bool b = this.ocx.GetSelfDefWJRect(index, ref p1x, ref p1y, ref p1z, ref p2x, ref p2y, ref p2z, ref p3x, ref p3y, ref p3z, ref p4x, ref p4y, ref p4z); 
@@ -204,7 +204,7 @@ namespace AxEWDRAWLib {
         /// wrapper writes nothing to them.
         /// </summary>
         public virtual bool GetSelfDefWJNormal(int index, ref double nx, ref double ny, ref double nz) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelfDefWJNormal", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             bool b = this.ocx.GetSelfDefWJNormal(index, ref nx, ref ny, ref nz); 
@@ -216,7 +216,7 @@ namespace AxEWDRAWLib {
         /// verdict on the request.
         /// </summary>
         public virtual bool GetSelfDefWJBasePt(int index, ref double x, ref double y, ref double z) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelfDefWJBasePt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             bool b = this.ocx.GetSelfDefWJBasePt(index, ref x, ref y, ref z); 
@@ -228,7 +228,7 @@ namespace AxEWDRAWLib {
         /// rather than by a list index.
         /// </summary>
         public virtual int GetSelfDefWJID(int index) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelfDefWJID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             int b = this.ocx.GetSelfDefWJID(index); 
@@ -236,7 +236,7 @@ namespace AxEWDRAWLib {
         }
 
         public virtual int GetSelfDefWJType(int index) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelfDefWJType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             int b = this.ocx.GetSelfDefWJType(index); 
@@ -244,7 +244,7 @@ namespace AxEWDRAWLib {
         }
 
         public virtual int GetSelfDefWJState(int index) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelfDefWJState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             int b = this.ocx.GetSelfDefWJState(index); 
@@ -256,7 +256,7 @@ namespace AxEWDRAWLib {
         /// control.
         /// </summary>
         public virtual int GetSelfDefWJOrder(int index) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelfDefWJOrder", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             int b = this.ocx.GetSelfDefWJOrder(index); 
@@ -268,7 +268,7 @@ namespace AxEWDRAWLib {
         /// components.
         /// </summary>
         public virtual bool GetSelfDefWJDir1(int index, ref double x, ref double y, ref double z) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelfDefWJDir1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             bool b = this.ocx.GetSelfDefWJDir1(index, ref x, ref y, ref z); 
@@ -276,7 +276,7 @@ namespace AxEWDRAWLib {
         }
 
         public virtual bool GetSelfDefWJDir2(int index, ref double x, ref double y, ref double z) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelfDefWJDir2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             bool b = this.ocx.GetSelfDefWJDir2(index, ref x, ref y, ref z); 
@@ -284,7 +284,7 @@ namespace AxEWDRAWLib {
         }
 
         public virtual int GetSelfDefWJPageNum(int index) {
-            if ((object)(this.ocx) == null) {
+            if (this.ocx == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelfDefWJPageNum", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             int b = this.ocx.GetSelfDefWJPageNum(index);
@@ -296,7 +296,7 @@ namespace AxEWDRAWLib {
         /// accepted it.
         /// </summary>
         public virtual bool SetSelfDefWJPageNum(int index, int pagenum) {
-            if ((object)(this.ocx) == null) {
+            if (this.ocx == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetSelfDefWJPageNum", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool b = this.ocx.SetSelfDefWJPageNum(index, pagenum);
@@ -308,7 +308,7 @@ namespace AxEWDRAWLib {
         /// fetch sizes again afterwards.
         /// </summary>
         public virtual bool DelSelfDefWJByID(int defwjid) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DelSelfDefWJByID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             bool b = this.ocx.DelSelfDefWJByID(defwjid); 
@@ -319,21 +319,21 @@ namespace AxEWDRAWLib {
         /// off is forwarded unchanged. A negative or zero value is not filtered out here.
         /// </summary>
         public virtual void SetGrooveWidthOff(double off) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetGrooveWidthOff", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             this.ocx.SetGrooveWidthOff(off); 
         }
 
         public virtual void DisableGCodeHoleGroove(bool isOn) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DisableGCodeHoleGroove", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             this.ocx.DisableGCodeHoleGroove(isOn); 
         }
 
         public virtual void SetCameraDistance(double dist) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCameraDistance", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             this.ocx.SetCameraDistance(dist); 
@@ -344,42 +344,42 @@ namespace AxEWDRAWLib {
         /// fraction or a whole-number percentage.
         /// </summary>
         public virtual void SetChkYXPlankAreaPercent(double percent) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetChkYXPlankAreaPercent", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             this.ocx.SetChkYXPlankAreaPercent(percent); 
         }
 
         public virtual void SetDimSkipViewProj(bool isOn) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetDimSkipViewProj", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             this.ocx.SetDimSkipViewProj(isOn); 
         }
 
         public virtual void SetPorjectViewSkipSpace(bool isOn) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetPorjectViewSkipSpace", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             this.ocx.SetPorjectViewSkipSpace(isOn); 
         }
 
         public virtual void ForceAbsorbOpt(bool isOn) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ForceAbsorbOpt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             this.ocx.ForceAbsorbOpt(isOn); 
         }
 
         public virtual void ForceAbsorbSkipInsGrp(bool isOn) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ForceAbsorbSkipInsGrp", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             this.ocx.ForceAbsorbSkipInsGrp(isOn); 
         }
 
         public virtual void EnableSinglePlankAxisMove(bool isOn) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnableSinglePlankAxisMove", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             this.ocx.EnableSinglePlankAxisMove(isOn); 
@@ -390,7 +390,7 @@ namespace AxEWDRAWLib {
         /// turn it back on itself, including when an exception is thrown.
         /// </summary>
         public virtual void DisableRedraw(bool isOn) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DisableRedraw", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             this.ocx.DisableRedraw(isOn); 
@@ -400,14 +400,14 @@ namespace AxEWDRAWLib {
         /// The lock stays in the control until it is called again with false.
         /// </summary>
         public virtual void LockMouseWheel(bool isOn) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LockMouseWheel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             this.ocx.LockMouseWheel(isOn); 
         }
 
         public virtual int MakeSlopeOutLine(int ent, int section) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MakeSlopeOutLine", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             int b = this.ocx.MakeSlopeOutLine(ent, section); 
@@ -419,7 +419,7 @@ namespace AxEWDRAWLib {
         /// control.
         /// </summary>
         public virtual bool GetDirByWinPt(int inX, ref double x, ref double y, ref double z, ref double vx, ref double vy, ref double vz) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDirByWinPt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             bool b = this.ocx.GetDirByWinPt(inX, ref x, ref y, ref z, ref vx, ref vy, ref vz); 
@@ -427,7 +427,7 @@ namespace AxEWDRAWLib {
         }
 
         public virtual int GetDirByWinPtSize() { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDirByWinPtSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             int b = this.ocx.GetDirByWinPtSize(); 
@@ -439,7 +439,7 @@ namespace AxEWDRAWLib {
         /// the bool result.
         /// </summary>
         public virtual bool StartExtRender(int width, int height, string outfilename) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("StartExtRender", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             bool b = this.ocx.StartExtRender(width, height, outfilename); 
@@ -451,7 +451,7 @@ namespace AxEWDRAWLib {
         /// them to the 0 to 255 range.
         /// </summary>
         public virtual void SetExtMatl(int ent, int type, int r, int g, int b, string mapfile, string bumpfile, double opacity, double repeatx, double repeaty) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetExtMatl", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             this.ocx.SetExtMatl(ent, type, r, g, b, mapfile, bumpfile, opacity, repeatx, repeaty); 
@@ -462,7 +462,7 @@ namespace AxEWDRAWLib {
         /// Read them only after a true result.
         /// </summary>
         public virtual bool GetExtMatl(int ent, ref int type, ref int r, ref int g, ref int b, ref string mapfile, ref string bumpfile, ref double opacity, ref double repeatx, ref double repeaty) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetExtMatl", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             bool e = this.ocx.GetExtMatl(ent, ref type, ref r, ref g, ref b, ref mapfile, ref bumpfile, ref opacity, ref repeatx, ref repeaty); 
@@ -470,7 +470,7 @@ namespace AxEWDRAWLib {
         }
 
         public virtual bool GetMeshRGB(int mesh, ref int r, ref int g, ref int b) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMeshRGB", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             bool e = this.ocx.GetMeshRGB(mesh, ref r, ref g, ref b); 
@@ -478,7 +478,7 @@ namespace AxEWDRAWLib {
         }
 
         public virtual bool SetSmoothMeshPath(string path) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetSmoothMeshPath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             bool b = this.ocx.SetSmoothMeshPath(path); 
@@ -489,7 +489,7 @@ namespace AxEWDRAWLib {
         /// id1 and id2 are outputs set by the control. Nothing here sets them if the call fails.
         /// </summary>
         public virtual bool MakeFurredCeiling(int ent, double width, double height, double high, double lightheight, ref int id1, ref int id2) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MakeFurredCeiling", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             bool b = this.ocx.MakeFurredCeiling(ent, width, height, high, lightheight, ref id1, ref id2); 
@@ -497,7 +497,7 @@ namespace AxEWDRAWLib {
         }
 
         public virtual int MakeRoof(int ent, double high, double thickness) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MakeRoof", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             int b = this.ocx.MakeRoof(ent, high, thickness); 
@@ -509,21 +509,21 @@ namespace AxEWDRAWLib {
         /// with the control's signature, because mixing up two double arguments still compiles.
         /// </summary>
         public virtual void SetAutoSpotLights(bool isenableslight, double slightconeang, double slightconepen, double slightdst, double slightdecay, int slightr, int slightg, int slightb, double slightdx, double slightdy, double slightdz, double slighthigh, double slightoffdist, double slightspace, double slightstepdist) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetAutoSpotLights", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             this.ocx.SetAutoSpotLights(isenableslight, slightconeang, slightconepen, slightdst, slightdecay, slightr, slightg, slightb, slightdx, slightdy, slightdz, slighthigh, slightoffdist, slightspace, slightstepdist); 
         }
 
         public virtual void SetZOfAutoSpotLights(double z) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetZOfAutoSpotLights", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             this.ocx.SetZOfAutoSpotLights(z); 
         }
 
         public virtual int MakeBaseBoard(int ent, double width, double height, double high, double wallthickness) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MakeBaseBoard", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             int b = this.ocx.MakeBaseBoard(ent, width, height, high, wallthickness); 
@@ -531,14 +531,14 @@ namespace AxEWDRAWLib {
         }
 
         public virtual void MakeSkeyBox(string name) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MakeSkeyBox", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             this.ocx.MakeSkeyBox(name); 
         }
 
         public virtual void SetModeSSPath(string name, string sampledir, string smoothdir) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetModeSSPath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             this.ocx.SetModeSSPath(name, sampledir, smoothdir); 
@@ -549,7 +549,7 @@ namespace AxEWDRAWLib {
         /// written by the control, not by this wrapper.
         /// </summary>
         public virtual bool BlendColorImage(int r, int g, int b, double aph, string orgImagefile, string desImagefile) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("BlendColorImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             bool e = this.ocx.BlendColorImage(r, g, b, aph, orgImagefile, desImagefile); 
@@ -557,7 +557,7 @@ namespace AxEWDRAWLib {
         }
 
         public virtual bool BlendTwoImage(string orgImagefile1, string orgImagefile2, double aph, string desImagefile) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("BlendTwoImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             bool b = this.ocx.BlendTwoImage(orgImagefile1, orgImagefile2, aph, desImagefile); 
@@ -565,7 +565,7 @@ namespace AxEWDRAWLib {
         }
 
         public virtual void SetTexFaceExtMatl(int type, int r, int g, int b, string mapfile, string bumpfile, double opacity, double repeatx, double repeaty) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetTexFaceExtMatl", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             this.ocx.SetTexFaceExtMatl(type, r, g, b, mapfile, bumpfile, opacity, repeatx, repeaty); 
@@ -576,28 +576,28 @@ namespace AxEWDRAWLib {
         /// call in this file that removes spot lights added this way.
         /// </summary>
         public virtual void AddExtSpotLightByGroupFront(int grpent, int r, int g, int b, double dist, double conecos, double decay, int num, double upoff, double outoff) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddExtSpotLightByGroupFront", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             this.ocx.AddExtSpotLightByGroupFront(grpent, r, g, b, dist, conecos, decay, num, upoff, outoff); 
         }
 
         public virtual void ClearExtSpotLight() { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ClearExtSpotLight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             this.ocx.ClearExtSpotLight(); 
         }
 
         public virtual void AddExtDirectLightByWinGrp(int grpent, int r, int g, int b, double wallthickness, double dist, double off) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddExtDirectLightByWinGrp", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             this.ocx.AddExtDirectLightByWinGrp(grpent, r, g, b, wallthickness, dist, off); 
         }
 
         public virtual void SetExtLightMode(int mode) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetExtLightMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             this.ocx.SetExtLightMode(mode); 
@@ -608,7 +608,7 @@ namespace AxEWDRAWLib {
         /// interpret.
         /// </summary>
         public virtual bool CabinetExplode(double dist) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CabinetExplode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             bool b = this.ocx.CabinetExplode(dist); 
@@ -616,7 +616,7 @@ namespace AxEWDRAWLib {
         }
 
         public virtual bool PlankScale(int ent, double xscal, double yscal, double zscal) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PlankScale", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             bool b = this.ocx.PlankScale(ent, xscal, yscal, zscal); 
@@ -628,7 +628,7 @@ namespace AxEWDRAWLib {
         /// each min is not greater than its max.
         /// </summary>
         public virtual int PutPlankToSpace(int plankid, double thickness, double minX, double minY, double minZ, double maxX, double maxY, double maxZ) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PutPlankToSpace", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             int b = this.ocx.PutPlankToSpace(plankid, thickness, minX, minY, minZ, maxX, maxY, maxZ); 
@@ -636,7 +636,7 @@ namespace AxEWDRAWLib {
         }
 
         public virtual int PutEntToOrgPlank(int ent, string classname, string name, string mtlname) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PutEntToOrgPlank", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             int b = this.ocx.PutEntToOrgPlank(ent, classname, name, mtlname); 
@@ -648,7 +648,7 @@ namespace AxEWDRAWLib {
         /// mode or an ID, is not defined here.
         /// </summary>
         public virtual int SetCabinetDesignMode(int ent, bool isOn) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCabinetDesignMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             int b = this.ocx.SetCabinetDesignMode(ent, isOn); 
@@ -656,7 +656,7 @@ namespace AxEWDRAWLib {
         }
 
         public virtual bool CabinetDesignPlankMove(int ent, int type, double dv) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CabinetDesignPlankMove", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             bool b = this.ocx.CabinetDesignPlankMove(ent, type, dv); 
@@ -664,7 +664,7 @@ namespace AxEWDRAWLib {
         }
 
         public virtual bool SaveOrgPlanks(string filename) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveOrgPlanks", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             bool b = this.ocx.SaveOrgPlanks(filename); 
@@ -672,7 +672,7 @@ namespace AxEWDRAWLib {
         }
 
         public virtual bool OpenOrgPlanks(string filename) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenOrgPlanks", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             bool b = this.ocx.OpenOrgPlanks(filename); 
@@ -684,7 +684,7 @@ namespace AxEWDRAWLib {
         /// result is true.
         /// </summary>
         public virtual bool GetNearestCabinetSpace(int mx, int my, ref double minX, ref double minY, ref double minZ, ref double maxX, ref double maxY, ref double maxZ) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetNearestCabinetSpace", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             bool b = this.ocx.GetNearestCabinetSpace(mx, my, ref minX, ref minY, ref minZ, ref maxX, ref maxY, ref maxZ); 
@@ -692,7 +692,7 @@ namespace AxEWDRAWLib {
         }
 
         public virtual int CabinetSpaceDesignMode() { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CabinetSpaceDesignMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             int b = this.ocx.CabinetSpaceDesignMode(); 
@@ -700,7 +700,7 @@ namespace AxEWDRAWLib {
         }
 
         public virtual bool CabinetDesignPlankThickness(int ent, double thickness) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CabinetDesignPlankThickness", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             bool b = this.ocx.CabinetDesignPlankThickness(ent, thickness); 
@@ -713,7 +713,7 @@ namespace AxEWDRAWLib {
         /// its own.
         /// </summary>
         public virtual bool AddEntToShare(int ent) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddEntToShare", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             bool b = this.ocx.AddEntToShare(ent); 
@@ -725,7 +725,7 @@ namespace AxEWDRAWLib {
         /// does not decide what it affects.
         /// </summary>
         public virtual int GetEntFromShare(int index, bool isDisplay) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEntFromShare", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             int b = this.ocx.GetEntFromShare(index, isDisplay); 
@@ -733,7 +733,7 @@ namespace AxEWDRAWLib {
         }
 
         public virtual int GetShareEntSize() { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetShareEntSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             int b = this.ocx.GetShareEntSize(); 
@@ -745,7 +745,7 @@ namespace AxEWDRAWLib {
         /// after a true result.
         /// </summary>
         public virtual bool GetAllEntFromShare(bool isDisplay, bool isGroup, object pt, string grpname, ref int oGrpId) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAllEntFromShare", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             bool b = this.ocx.GetAllEntFromShare(isDisplay, isGroup, pt, grpname, ref oGrpId); 
@@ -753,14 +753,14 @@ namespace AxEWDRAWLib {
         }
 
         public virtual void ClearShare() { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ClearShare", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             this.ocx.ClearShare(); 
         }
 
         public virtual void EnableMoveSinglePlank(bool isOn) { 
-            if ((object)(this.ocx) == null) { 
+            if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnableMoveSinglePlank", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
             this.ocx.EnableMoveSinglePlank(isOn); 

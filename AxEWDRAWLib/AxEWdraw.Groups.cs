@@ -816,15 +816,14 @@ namespace AxEWDRAWLib {
         }
         
         /// <summary>
-        /// The result is cast to double explicitly, and the four direction objects are marked in
-        /// and out.
+        /// The four direction objects are marked in and out.
         /// </summary>
         public virtual double CalVectorAngle([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] object dir1, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] object dir2, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] object ydir, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] object xDir) {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("CalVectorAngle", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             else {
-                return ((double)(this.ocx.CalVectorAngle(dir1, dir2, ydir, xDir)));
+                return this.ocx.CalVectorAngle(dir1, dir2, ydir, xDir);
             }
         }
         

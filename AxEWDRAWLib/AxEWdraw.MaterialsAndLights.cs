@@ -284,9 +284,7 @@ namespace AxEWDRAWLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetDimTxt", AxHost.ActiveXInvokeKind.MethodInvoke);
-            // The control's result is cast explicitly to double. If the underlying type changes,
-            // this cast is the place to update.
-            double retVal = (double)ocx.GetDimTxt();
+            double retVal = ocx.GetDimTxt();
             return retVal;
         }
 
@@ -326,9 +324,8 @@ namespace AxEWDRAWLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetDimPrePost", AxHost.ActiveXInvokeKind.MethodInvoke);
-            // The result is cast to string. A null reference from the control passes through as
-            // null without throwing.
-            string retVal = (string)ocx.GetDimPrePost();
+            // A null reference from the control passes through as null without throwing.
+            string retVal = ocx.GetDimPrePost();
             return retVal;
         }
 
@@ -336,8 +333,8 @@ namespace AxEWDRAWLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetDimSufPost", AxHost.ActiveXInvokeKind.MethodInvoke);
-            // This uses the same cast and null pass-through as GetDimPrePost.
-            string retVal = (string)ocx.GetDimSufPost();
+            // This uses the same null pass-through as GetDimPrePost.
+            string retVal = ocx.GetDimSufPost();
             return retVal;
         }
 
@@ -432,9 +429,7 @@ namespace AxEWDRAWLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetTriangleFaceIndex", AxHost.ActiveXInvokeKind.MethodInvoke);
-            // The result is cast to int, which is the pattern used by every int-returning wrapper
-            // in this class.
-            int retVal = (int)ocx.GetTriangleFaceIndex(index);
+            int retVal = ocx.GetTriangleFaceIndex(index);
             return retVal;
         }
 
@@ -449,7 +444,7 @@ namespace AxEWDRAWLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetShpClassType", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int retVal = (int)ocx.GetShpClassType(ent);
+            int retVal = ocx.GetShpClassType(ent);
             return retVal;
         }
 
@@ -462,7 +457,7 @@ namespace AxEWDRAWLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("ArrayByRecangle", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int retVal = (int)ocx.ArrayByRecangle(ent, rows, cols, rdist, cdist);
+            int retVal = ocx.ArrayByRecangle(ent, rows, cols, rdist, cdist);
             return retVal;
         }
 
@@ -474,7 +469,7 @@ namespace AxEWDRAWLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("ArrayByPolar", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int retVal = (int)ocx.ArrayByPolar(ent, cen, num, angle, isRotate);
+            int retVal = ocx.ArrayByPolar(ent, cen, num, angle, isRotate);
             return retVal;
         }
 
@@ -551,7 +546,7 @@ namespace AxEWDRAWLib
                 throw new AxHost.InvalidActiveXStateException("InsertGroupFromFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             // The insert point is an untyped object, and the int returned by the control is passed
             // through.
-            int retVal = (int)ocx.InsertGroupFromFile(name, insertpt);
+            int retVal = ocx.InsertGroupFromFile(name, insertpt);
             return retVal;
         }
 
@@ -574,7 +569,7 @@ namespace AxEWDRAWLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("ImpressSmooth", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int retVal = (int)ocx.ImpressSmooth(ent, face, offset);
+            int retVal = ocx.ImpressSmooth(ent, face, offset);
             return retVal;
         }
 
@@ -728,7 +723,7 @@ namespace AxEWDRAWLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("CreateFlatText", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int retVal = (int)ocx.CreateFlatText(str, font, wx, wy, fontsize, tR, tG, tB);
+            int retVal = ocx.CreateFlatText(str, font, wx, wy, fontsize, tR, tG, tB);
             return retVal;
         }
 

@@ -15,10 +15,9 @@ namespace AxEWDRAWLib {
                 // caller which call came too early; keep it in step if the method is renamed.
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Is3DSolidCollision", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The cast on the next line is a no-op on a value that is already bool; the result is
-            // passed back exactly as the control reports it.
+            // The result is passed back exactly as the control reports it.
             bool retVal = this.ocx.Is3DSolidCollision(ent1, ent2);
-            return ((bool)(retVal));
+            return retVal;
         }
         
         public virtual void EnableAntialiasing(bool isOn) {
@@ -67,7 +66,7 @@ namespace AxEWDRAWLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ToDrawWedge", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             int retVal = this.ocx.ToDrawWedge();
-            return ((int)(retVal));
+            return retVal;
         }
         
         public virtual void EnableUCS(bool isOn) {
@@ -137,7 +136,7 @@ namespace AxEWDRAWLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsUCS", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool retVal = this.ocx.IsUCS();
-            return ((bool)(retVal));
+            return retVal;
         }
         
         public virtual void EnableDisplayLenAng(bool isOn) {
@@ -156,7 +155,7 @@ namespace AxEWDRAWLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DivideEnt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool retVal = this.ocx.DivideEnt(ent, divNum);
-            return ((bool)(retVal));
+            return retVal;
         }
         
         /// <summary>
@@ -179,7 +178,7 @@ namespace AxEWDRAWLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsSupportFunction", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool retVal = this.ocx.IsSupportFunction(sfname);
-            return ((bool)(retVal));
+            return retVal;
         }
         
         public virtual void AbsoluteAnimation(bool isEnable) {
@@ -205,7 +204,7 @@ namespace AxEWDRAWLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("NetworkSrf", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             int retVal = this.ocx.NetworkSrf();
-            return ((int)(retVal));
+            return retVal;
         }
         
         public virtual void AddIDToBuffer(int ent) {
@@ -238,7 +237,7 @@ namespace AxEWDRAWLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetVARIANT_BOOLOperationTolerance", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool retVal = this.ocx.SetVARIANT_BOOLOperationTolerance(tol);
-            return ((bool)(retVal));
+            return retVal;
         }
         
         public virtual int MakeSolidFromFaces() {
@@ -246,7 +245,7 @@ namespace AxEWDRAWLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MakeSolidFromFaces", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             int retVal = this.ocx.MakeSolidFromFaces();
-            return ((int)(retVal));
+            return retVal;
         }
         
         /// <summary>
@@ -258,7 +257,7 @@ namespace AxEWDRAWLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MeshAddOnlyNewVertex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             int retVal = this.ocx.MeshAddOnlyNewVertex(x, y, z, cRed, cGreen, cBlue, tU, tV);
-            return ((int)(retVal));
+            return retVal;
         }
         
         /// <summary>
@@ -270,7 +269,7 @@ namespace AxEWDRAWLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MeshAddIndexTriangle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             int retVal = this.ocx.MeshAddIndexTriangle(v1, v2, v3, nx, ny, nz);
-            return ((int)(retVal));
+            return retVal;
         }
         
         public virtual void MeshColorMode(bool isColorMode) {
@@ -292,7 +291,7 @@ namespace AxEWDRAWLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ConvertMeshToSolid", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             int retVal = this.ocx.ConvertMeshToSolid(meshid);
-            return ((int)(retVal));
+            return retVal;
         }
         
         public virtual int Split3DSolidBySurface(int ent, int surface) {
@@ -300,7 +299,7 @@ namespace AxEWDRAWLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Split3DSolidBySurface", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             int retVal = this.ocx.Split3DSolidBySurface(ent, surface);
-            return ((int)(retVal));
+            return retVal;
         }
         
         public virtual int Impress(int ent, int face, double offset) {
@@ -308,7 +307,7 @@ namespace AxEWDRAWLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Impress", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             int retVal = this.ocx.Impress(ent, face, offset);
-            return ((int)(retVal));
+            return retVal;
         }
         
         public virtual int ImpressWithHole(int ent, int face, double depth) {
@@ -316,7 +315,7 @@ namespace AxEWDRAWLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ImpressWithHole", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             int retVal = this.ocx.ImpressWithHole(ent, face, depth);
-            return ((int)(retVal));
+            return retVal;
         }
         
         /// <summary>
@@ -328,7 +327,7 @@ namespace AxEWDRAWLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMeshVertexSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             int retVal = this.ocx.GetMeshVertexSize(meshid);
-            return ((int)(retVal));
+            return retVal;
         }
         
         public virtual int GetMeshTriangleSize(int meshid) {
@@ -336,7 +335,7 @@ namespace AxEWDRAWLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMeshTriangleSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             int retVal = this.ocx.GetMeshTriangleSize(meshid);
-            return ((int)(retVal));
+            return retVal;
         }
         
         /// <summary>
@@ -348,7 +347,7 @@ namespace AxEWDRAWLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMeshVertex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool retVal = this.ocx.GetMeshVertex(meshid, index, ref x, ref y, ref z, ref cRed, ref cGreen, ref cBlue, ref u, ref v);
-            return ((bool)(retVal));
+            return retVal;
         }
         
         /// <summary>
@@ -360,7 +359,7 @@ namespace AxEWDRAWLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMeshTriangle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool retVal = this.ocx.GetMeshTriangle(meshid, index, ref n1, ref n2, ref n3, ref nx, ref ny, ref nz);
-            return ((bool)(retVal));
+            return retVal;
         }
         
         /// <summary>
@@ -372,7 +371,7 @@ namespace AxEWDRAWLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetMeshVertex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool retVal = this.ocx.SetMeshVertex(meshid, index, x, y, z, cRed, cGreen, cBlue, u, v);
-            return ((bool)(retVal));
+            return retVal;
         }
         
         public virtual bool SetMeshTriangle(int meshid, int index, int n1, int n2, int n3, double nx, double ny, double nz) {
@@ -380,7 +379,7 @@ namespace AxEWDRAWLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetMeshTriangle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool retVal = this.ocx.SetMeshTriangle(meshid, index, n1, n2, n3, nx, ny, nz);
-            return ((bool)(retVal));
+            return retVal;
         }
         
         /// <summary>
@@ -392,7 +391,7 @@ namespace AxEWDRAWLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DeleteMeshTriangle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool retVal = this.ocx.DeleteMeshTriangle(meshid, index);
-            return ((bool)(retVal));
+            return retVal;
         }
         
         /// <summary>
@@ -404,7 +403,7 @@ namespace AxEWDRAWLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddMeshVertex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             int retVal = this.ocx.AddMeshVertex(meshid, x, y, z, cRed, cGreen, cBlue, u, v);
-            return ((int)(retVal));
+            return retVal;
         }
         
         public virtual void MeshUVMode(bool isUVMode) {
@@ -433,7 +432,7 @@ namespace AxEWDRAWLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MakeTINMesh", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             int retVal = this.ocx.MakeTINMesh();
-            return ((int)(retVal));
+            return retVal;
         }
         
         public virtual void SetVARIANT_BOOLOperationTolMode(short mode) {
@@ -452,7 +451,7 @@ namespace AxEWDRAWLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MakeSS", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             int retVal = this.ocx.MakeSS(ss);
-            return ((int)(retVal));
+            return retVal;
         }
         
         public virtual int AddMeshTriangle(int meshid, int n1, int n2, int n3, double nx, double ny, double nz) {
@@ -460,7 +459,7 @@ namespace AxEWDRAWLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddMeshTriangle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             int retVal = this.ocx.AddMeshTriangle(meshid, n1, n2, n3, nx, ny, nz);
-            return ((int)(retVal));
+            return retVal;
         }
         
         public virtual string GetMeshTextureFile(int meshid) {
@@ -468,7 +467,7 @@ namespace AxEWDRAWLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMeshTextureFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             string retVal = this.ocx.GetMeshTextureFile(meshid);
-            return ((string)(retVal));
+            return retVal;
         }
         
         /// <summary>
@@ -480,7 +479,7 @@ namespace AxEWDRAWLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMeshTextureParameter", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool retVal = this.ocx.GetMeshTextureParameter(meshid, ref mode, ref urepeat, ref vrepeat, ref uorigin, ref vorigin, ref uscale, ref vscale);
-            return ((bool)(retVal));
+            return retVal;
         }
         
         public virtual bool SetMeshTextureParameter(int meshid, short mode, double urepeat, double vrepeat, double uorigin, double vorigin, double uscale, double vscale) {
@@ -488,7 +487,7 @@ namespace AxEWDRAWLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetMeshTextureParameter", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool retVal = this.ocx.SetMeshTextureParameter(meshid, mode, urepeat, vrepeat, uorigin, vorigin, uscale, vscale);
-            return ((bool)(retVal));
+            return retVal;
         }
         
         public virtual bool SetMeshTextureFile(int meshid, string texturefile) {
@@ -496,7 +495,7 @@ namespace AxEWDRAWLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetMeshTextureFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool retVal = this.ocx.SetMeshTextureFile(meshid, texturefile);
-            return ((bool)(retVal));
+            return retVal;
         }
         
         /// <summary>
@@ -545,7 +544,7 @@ namespace AxEWDRAWLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DeleteFlatPolygon", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool retVal = this.ocx.DeleteFlatPolygon(tID);
-            return ((bool)(retVal));
+            return retVal;
         }
         
         /// <summary>
@@ -557,7 +556,7 @@ namespace AxEWDRAWLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateFlatPolygon", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             int retVal = this.ocx.CreateFlatPolygon(cR, cG, cB);
-            return ((int)(retVal));
+            return retVal;
         }
         
         public virtual bool DeleteFlatPolyLine(int tID) {
@@ -565,7 +564,7 @@ namespace AxEWDRAWLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DeleteFlatPolyLine", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool retVal = this.ocx.DeleteFlatPolyLine(tID);
-            return ((bool)(retVal));
+            return retVal;
         }
         
         /// <summary>
@@ -576,7 +575,7 @@ namespace AxEWDRAWLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateFlatPolyLine", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             int retVal = this.ocx.CreateFlatPolyLine(width, cR, cG, cB);
-            return ((int)(retVal));
+            return retVal;
         }
         
         /// <summary>
@@ -595,7 +594,7 @@ namespace AxEWDRAWLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Remove3DPtBuf", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool retVal = this.ocx.Remove3DPtBuf(index);
-            return ((bool)(retVal));
+            return retVal;
         }
         
         /// <summary>
@@ -607,7 +606,7 @@ namespace AxEWDRAWLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetNURBSWeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool retVal = this.ocx.SetNURBSWeight(index, weight);
-            return ((bool)(retVal));
+            return retVal;
         }
         
         public virtual bool RemoveNURBSWeight(short index) {
@@ -615,7 +614,7 @@ namespace AxEWDRAWLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RemoveNURBSWeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool retVal = this.ocx.RemoveNURBSWeight(index);
-            return ((bool)(retVal));
+            return retVal;
         }
         
         public virtual bool SetNURBSKnot(short index, double knot) {
@@ -623,7 +622,7 @@ namespace AxEWDRAWLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetNURBSKnot", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool retVal = this.ocx.SetNURBSKnot(index, knot);
-            return ((bool)(retVal));
+            return retVal;
         }
         
         public virtual bool RemoveNURBSKnot(short index) {
@@ -631,7 +630,7 @@ namespace AxEWDRAWLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RemoveNURBSKnot", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool retVal = this.ocx.RemoveNURBSKnot(index);
-            return ((bool)(retVal));
+            return retVal;
         }
         
         public virtual bool SetNURBSMultiplicity(short index, short multiplicity) {
@@ -639,7 +638,7 @@ namespace AxEWDRAWLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetNURBSMultiplicity", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool retVal = this.ocx.SetNURBSMultiplicity(index, multiplicity);
-            return ((bool)(retVal));
+            return retVal;
         }
         
         public virtual bool RemoveNURBSMultiplicity(short index) {
@@ -647,7 +646,7 @@ namespace AxEWDRAWLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RemoveNURBSMultiplicity", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool retVal = this.ocx.RemoveNURBSMultiplicity(index);
-            return ((bool)(retVal));
+            return retVal;
         }
         
         public virtual bool ResetNURBS(int ent, short degree, bool isPeriodic) {
@@ -655,7 +654,7 @@ namespace AxEWDRAWLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ResetNURBS", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             bool retVal = this.ocx.ResetNURBS(ent, degree, isPeriodic);
-            return ((bool)(retVal));
+            return retVal;
         }
         
         /// <summary>
@@ -666,7 +665,7 @@ namespace AxEWDRAWLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Cylinder2P", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             int retVal = this.ocx.Cylinder2P(radius, pnt1, pnt2);
-            return ((int)(retVal));
+            return retVal;
         }
         
         public virtual void AddUVNodes(double uvalue, double vvalue) {
@@ -717,7 +716,7 @@ namespace AxEWDRAWLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MakeMesh", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             int retVal = this.ocx.MakeMesh();
-            return ((int)(retVal));
+            return retVal;
         }
         
         /// <summary>
@@ -729,7 +728,7 @@ namespace AxEWDRAWLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Imp3DSFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             int retVal = this.ocx.Imp3DSFile(filename);
-            return ((int)(retVal));
+            return retVal;
         }
         
         /// <summary>
@@ -741,7 +740,7 @@ namespace AxEWDRAWLib {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Project3DTo2D", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             int retVal = this.ocx.Project3DTo2D(ent, projectvec);
-            return ((int)(retVal));
+            return retVal;
         }
     }
 }

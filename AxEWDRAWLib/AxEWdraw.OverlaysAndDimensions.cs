@@ -276,17 +276,13 @@ namespace AxEWDRAWLib
             return retVal;
         }
 
-        /// <summary>
-        /// The explicit cast to double mirrors the cast used on other double-returning calls in
-        /// this class. It converts nothing at runtime if the control already returns double.
-        /// </summary>
         public virtual double GetViewZSize()
         {
             if ((this.ocx == null))
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetViewZSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double retVal = ((double)(this.ocx.GetViewZSize()));
+            double retVal = this.ocx.GetViewZSize();
             return retVal;
         }
 
@@ -379,7 +375,7 @@ namespace AxEWDRAWLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetResultValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double retVal = ((double)(this.ocx.GetResultValue(vIndex)));
+            double retVal = this.ocx.GetResultValue(vIndex);
             return retVal;
         }
 
@@ -977,7 +973,7 @@ namespace AxEWDRAWLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEntDistance", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double retVal = ((double)(this.ocx.GetEntDistance(ent1, ent2, ref x1, ref y1, ref z1, ref x2, ref y2, ref z2)));
+            double retVal = this.ocx.GetEntDistance(ent1, ent2, ref x1, ref y1, ref z1, ref x2, ref y2, ref z2);
             return retVal;
         }
     }

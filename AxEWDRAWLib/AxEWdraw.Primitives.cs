@@ -44,10 +44,7 @@ namespace AxEWDRAWLib
 			{
 				throw new AxHost.InvalidActiveXStateException("GetTransparency", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			// The hosted control's result is cast to double before it is returned. If its declared
-			// type changes, this cast decides whether the value converts or fails here, not at the
-			// caller.
-			double retVal = (double)(ocx.GetTransparency( iD));
+			double retVal = ocx.GetTransparency( iD);
 			return retVal;
 			
 		}

@@ -120,9 +120,7 @@ namespace AxEWDRAWLib
             {
                 throw new AxHost.InvalidActiveXStateException("VectorAngle", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The explicit cast fixes the result type to double. If the value coming back cannot
-            // convert to double, the cast throws.
-            double returnValue = ((double)(this.ocx.VectorAngle(dir1, dir2)));
+            double returnValue = this.ocx.VectorAngle(dir1, dir2);
             return returnValue;
         }
 

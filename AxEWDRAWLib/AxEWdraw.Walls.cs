@@ -377,15 +377,11 @@ namespace AxEWDRAWLib
 			return retVal;
 		}
 
-		/// <summary>
-		/// The control's result is explicitly cast to double before it is returned. Removing the
-		/// cast would change the type the compiler sees for this call.
-		/// </summary>
 		public virtual double GetComposePageThickness(int inX)
 		{
 			if (ocx == null)
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetComposePageThickness",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			double retVal = (double)ocx.GetComposePageThickness(inX);
+			double retVal = ocx.GetComposePageThickness(inX);
 			return retVal;
 		}
 

@@ -10,18 +10,17 @@ namespace AxEWDRAWLib
             // unregistered or not yet attached to a handle, so ocx stays null. Each wrapper in
             // this class checks it first so the caller gets an InvalidActiveXStateException naming
             // the member instead of a NullReferenceException from deep inside interop code.
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetTriArea", AxHost.ActiveXInvokeKind.MethodInvoke);
-            // The component hands back its own numeric type, and the explicit cast turns it into a
-            // managed double. The three points are passed as nine separate coordinates in the
-            // order x, y, z for each vertex in turn.
-            double num = (double) this.ocx.GetTriArea(x1, y1, z1, x2, y2, z2, x3, y3, z3);
+            // The three points are passed as nine separate coordinates in the order x, y, z for
+            // each vertex in turn.
+            double num = this.ocx.GetTriArea(x1, y1, z1, x2, y2, z2, x3, y3, z3);
             return num;
         }
 
         public virtual bool DisplayCAEWireframe(int ent, bool isDisplay)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("DisplayCAEWireframe", AxHost.ActiveXInvokeKind.MethodInvoke);
             bool flag = this.ocx.DisplayCAEWireframe(ent, isDisplay);
             return flag;
@@ -29,7 +28,7 @@ namespace AxEWDRAWLib
 
         public virtual bool GetCAEData(int ent)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetCAEData", AxHost.ActiveXInvokeKind.MethodInvoke);
             bool flag = this.ocx.GetCAEData(ent);
             return flag;
@@ -37,14 +36,14 @@ namespace AxEWDRAWLib
 
         public virtual void SetCAEWireColor(int r, int g, int b)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetCAEWireColor", AxHost.ActiveXInvokeKind.MethodInvoke);
             this.ocx.SetCAEWireColor(r, g, b);
         }
 
         public virtual int Seek3DSolidHole(int ent)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("Seek3DSolidHole", AxHost.ActiveXInvokeKind.MethodInvoke);
             int num = this.ocx.Seek3DSolidHole(ent);
             return num;
@@ -57,7 +56,7 @@ namespace AxEWDRAWLib
         /// </summary>
         public virtual bool Set6AxTarget(object pnt, object dir)
         {
-            if ((object)this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("Set6AxTarget", AxHost.ActiveXInvokeKind.MethodInvoke);
             bool flag = this.ocx.Set6AxTarget(pnt, dir);
             return flag;
@@ -69,7 +68,7 @@ namespace AxEWDRAWLib
         /// </summary>
         public virtual bool Get6AxLine(int index, ref double x1, ref double y1, ref double z1, ref double x2, ref double y2, ref double z2, ref double vx, ref double vy, ref double vz, ref double a1, ref double a2, ref int itype)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("Get6AxLine", AxHost.ActiveXInvokeKind.MethodInvoke);
             // The ref parameters are passed straight through so that the component can write into
             // the caller's variables. Changing any of them to a by-value copy would silently lose
@@ -85,21 +84,21 @@ namespace AxEWDRAWLib
         /// </summary>
         public virtual void Set6AxisParam(double rotaryHead_X, double rotaryHead_Y, double rotaryHead_Z, double vx, double vy, double vz, double linkArm_x, double linkArm_y, double linkArm_z, double arm_vx1, double arm_vy1, double arm_vz1, double arm_x1, double arm_y1, double arm_z1, double arm_vx2, double arm_vy2, double arm_vz2, double arm_x2, double arm_y2, double arm_z2, double wrist_vx, double wrist_vy, double wrist_vz, double wrist_x, double wrist_y, double wrist_z, double hand_x, double hand_y, double hand_z)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("Set6AxisParam", AxHost.ActiveXInvokeKind.MethodInvoke);
             this.ocx.Set6AxisParam(rotaryHead_X, rotaryHead_Y, rotaryHead_Z, vx, vy, vz, linkArm_x, linkArm_y, linkArm_z, arm_vx1, arm_vy1, arm_vz1, arm_x1, arm_y1, arm_z1, arm_vx2, arm_vy2, arm_vz2, arm_x2, arm_y2, arm_z2, wrist_vx, wrist_vy, wrist_vz, wrist_x, wrist_y, wrist_z, hand_x, hand_y, hand_z);
         }
 
         public virtual void SetCAEEnableVolume(bool isOn)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetCAEEnableVolume", AxHost.ActiveXInvokeKind.MethodInvoke);
             this.ocx.SetCAEEnableVolume(isOn);
         }
 
         public virtual int GetTETNum()
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetTETNum", AxHost.ActiveXInvokeKind.MethodInvoke);
             int num = this.ocx.GetTETNum();
             return num;
@@ -111,7 +110,7 @@ namespace AxEWDRAWLib
         /// </summary>
         public virtual bool GetTET(int index, ref double x1, ref double y1, ref double z1, ref double x2, ref double y2, ref double z2, ref double x3, ref double y3, ref double z3, ref double x4, ref double y4, ref double z4)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetTET", AxHost.ActiveXInvokeKind.MethodInvoke);
             bool flag = this.ocx.GetTET(index, ref x1, ref y1, ref z1, ref x2, ref y2, ref z2, ref x3, ref y3, ref z3, ref x4, ref y4, ref z4);
             return flag;
@@ -119,7 +118,7 @@ namespace AxEWDRAWLib
 
         public virtual bool DeleteCAEWire(int ent)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("DeleteCAEWire", AxHost.ActiveXInvokeKind.MethodInvoke);
             bool flag = this.ocx.DeleteCAEWire(ent);
             return flag;
@@ -127,7 +126,7 @@ namespace AxEWDRAWLib
 
         public virtual void DeleteAllMesh()
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("DeleteAllMesh", AxHost.ActiveXInvokeKind.MethodInvoke);
             this.ocx.DeleteAllMesh();
         }
@@ -139,7 +138,7 @@ namespace AxEWDRAWLib
         /// </summary>
         public virtual bool ForceUV2DEnt(int ent, double minX, double minY, double maxX, double maxY)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("ForceUV2DEnt", AxHost.ActiveXInvokeKind.MethodInvoke);
             bool flag = this.ocx.ForceUV2DEnt(ent, minX, minY, maxX, maxY);
             return flag;
@@ -147,7 +146,7 @@ namespace AxEWDRAWLib
 
         public virtual string GetTextureFile(int ent)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetTextureFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             string str = this.ocx.GetTextureFile(ent);
             return str;
@@ -155,7 +154,7 @@ namespace AxEWDRAWLib
 
         public virtual int GetEntDisplayMode(int ent)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetEntDisplayMode", AxHost.ActiveXInvokeKind.MethodInvoke);
             int num = this.ocx.GetEntDisplayMode(ent);
             return num;
@@ -163,7 +162,7 @@ namespace AxEWDRAWLib
 
         public virtual int GetForceUVSize()
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetForceUVSize", AxHost.ActiveXInvokeKind.MethodInvoke);
             int num = this.ocx.GetForceUVSize();
             return num;
@@ -175,7 +174,7 @@ namespace AxEWDRAWLib
         /// </summary>
         public virtual bool GetForceUV(int index, ref double u, ref double v)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetForceUV", AxHost.ActiveXInvokeKind.MethodInvoke);
             bool flag = this.ocx.GetForceUV(index, ref u, ref v);
             return flag;
@@ -183,14 +182,14 @@ namespace AxEWDRAWLib
 
         public virtual void AddForceUV(double u, double v)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("AddForceUV", AxHost.ActiveXInvokeKind.MethodInvoke);
             this.ocx.AddForceUV(u, v);
         }
 
         public virtual void ClearForceUV()
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("ClearForceUV", AxHost.ActiveXInvokeKind.MethodInvoke);
             this.ocx.ClearForceUV();
         }
@@ -201,7 +200,7 @@ namespace AxEWDRAWLib
         /// </summary>
         public virtual bool ForceUV2DEntFromUVS(int ent)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("ForceUV2DEntFromUVS", AxHost.ActiveXInvokeKind.MethodInvoke);
             bool flag = this.ocx.ForceUV2DEntFromUVS(ent);
             return flag;
@@ -209,7 +208,7 @@ namespace AxEWDRAWLib
 
         public virtual int SRegion()
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SRegion", AxHost.ActiveXInvokeKind.MethodInvoke);
             int num = this.ocx.SRegion();
             return num;
@@ -217,49 +216,49 @@ namespace AxEWDRAWLib
 
         public virtual void EnableSeekHoleSection(bool isOn)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("EnableSeekHoleSection", AxHost.ActiveXInvokeKind.MethodInvoke);
             this.ocx.EnableSeekHoleSection(isOn);
         }
 
         public virtual void AboutBox()
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("AboutBox", AxHost.ActiveXInvokeKind.MethodInvoke);
             this.ocx.AboutBox();
         }
 
         public virtual void EnableMinDepathSpace(bool isOn)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("EnableMinDepathSpace", AxHost.ActiveXInvokeKind.MethodInvoke);
             this.ocx.EnableMinDepathSpace(isOn);
         }
 
         public virtual void EnableSelWhenCommand(bool isOn)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("EnableSelWhenCommand", AxHost.ActiveXInvokeKind.MethodInvoke);
             this.ocx.EnableSelWhenCommand(isOn);
         }
 
         public virtual void EnableSelAxisWhenAxisMove(bool isOn)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("EnableSelAxisWhenAxisMove", AxHost.ActiveXInvokeKind.MethodInvoke);
             this.ocx.EnableSelAxisWhenAxisMove(isOn);
         }
 
         public virtual void SetCabinetSpaceDepthLimit(double depth)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetCabinetSpaceDepthLimit", AxHost.ActiveXInvokeKind.MethodInvoke);
             this.ocx.SetCabinetSpaceDepthLimit(depth);
         }
 
         public virtual bool SetDimZMostTop(int ent, bool isOn)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetDimZMostTop", AxHost.ActiveXInvokeKind.MethodInvoke);
             bool flag = this.ocx.SetDimZMostTop(ent, isOn);
             return flag;
@@ -272,7 +271,7 @@ namespace AxEWDRAWLib
         /// </summary>
         public virtual int CreateFlatStrDim(object pt, string font, int height, string text, int lr, int lg, int lb, int tR, int tG, int tB, int wx, int wy, double lwidth)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("CreateFlatStrDim", AxHost.ActiveXInvokeKind.MethodInvoke);
             int num = this.ocx.CreateFlatStrDim(pt, font, height, text, lr, lg, lb, tR, tG, tB, wx, wy, lwidth);
             return num;
@@ -280,7 +279,7 @@ namespace AxEWDRAWLib
 
         public virtual bool DeleteFlatStrDim(int iD)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("DeleteFlatStrDim", AxHost.ActiveXInvokeKind.MethodInvoke);
             bool flag = this.ocx.DeleteFlatStrDim(iD);
             return flag;
@@ -288,7 +287,7 @@ namespace AxEWDRAWLib
 
         public virtual bool SetFlatStrDimText(int iD, string text)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetFlatStrDimText", AxHost.ActiveXInvokeKind.MethodInvoke);
             bool flag = this.ocx.SetFlatStrDimText(iD, text);
             return flag;
@@ -296,7 +295,7 @@ namespace AxEWDRAWLib
 
         public virtual bool AddGT(int num, double dia, int s, int f0, int f1, int f2, int up, string beginord, string endord, int state)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("AddGT", AxHost.ActiveXInvokeKind.MethodInvoke);
             bool flag = this.ocx.AddGT(num, dia, s, f0, f1, f2, up, beginord, endord, state);
             return flag;
@@ -304,7 +303,7 @@ namespace AxEWDRAWLib
 
         public virtual bool DeleteGT(int num)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("DeleteGT", AxHost.ActiveXInvokeKind.MethodInvoke);
             bool flag = this.ocx.DeleteGT(num);
             return flag;
@@ -312,7 +311,7 @@ namespace AxEWDRAWLib
 
         public virtual void ClearGT()
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("ClearGT", AxHost.ActiveXInvokeKind.MethodInvoke);
             this.ocx.ClearGT();
         }
@@ -323,7 +322,7 @@ namespace AxEWDRAWLib
         /// </summary>
         public virtual int ImpFbx(string filename, bool isGroup, string grpname, double lod_percent, int grpptinx, int grpplaninx, bool isSaveGroup, string simplepath, string smoothpath)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("ImpFbx", AxHost.ActiveXInvokeKind.MethodInvoke);
             int num = this.ocx.ImpFbx(filename, isGroup, grpname, lod_percent, grpptinx, grpplaninx, isSaveGroup, simplepath, smoothpath);
             return num;
@@ -331,14 +330,14 @@ namespace AxEWDRAWLib
 
         public virtual void SetFbxLodLowPass(int lowpass)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetFbxLodLowPass", AxHost.ActiveXInvokeKind.MethodInvoke);
             this.ocx.SetFbxLodLowPass(lowpass);
         }
 
         public virtual bool SetBackgroundRGBColor(int r, int g, int b)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetBackgroundRGBColor", AxHost.ActiveXInvokeKind.MethodInvoke);
             bool flag = this.ocx.SetBackgroundRGBColor(r, g, b);
             return flag;
@@ -346,14 +345,14 @@ namespace AxEWDRAWLib
 
         public virtual void ConvertBMPToPng(string bmpfile, string pngfile)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("ConvertBMPToPng", AxHost.ActiveXInvokeKind.MethodInvoke);
             this.ocx.ConvertBMPToPng(bmpfile, pngfile);
         }
 
         public virtual bool SaveBMPWithRatioRGB(string file, int width, int r, int g, int b)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SaveBMPWithRatioRGB", AxHost.ActiveXInvokeKind.MethodInvoke);
             bool flag = this.ocx.SaveBMPWithRatioRGB(file, width, r, g, b);
             return flag;
@@ -364,7 +363,7 @@ namespace AxEWDRAWLib
         /// </summary>
         public virtual int Make2DWinFrame(double width, object p1, object p2, bool issewing)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("Make2DWinFrame", AxHost.ActiveXInvokeKind.MethodInvoke);
             int num = this.ocx.Make2DWinFrame(width, p1, p2, issewing);
             return num;
@@ -372,7 +371,7 @@ namespace AxEWDRAWLib
 
         public virtual int Make2DWinOutLine(double width, bool issewing)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("Make2DWinOutLine", AxHost.ActiveXInvokeKind.MethodInvoke);
             int num = this.ocx.Make2DWinOutLine(width, issewing);
             return num;
@@ -384,7 +383,7 @@ namespace AxEWDRAWLib
         /// </summary>
         public virtual void AddLineSegTo2DWin(double sX, double sY, double ex, double ey)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("AddLineSegTo2DWin", AxHost.ActiveXInvokeKind.MethodInvoke);
             this.ocx.AddLineSegTo2DWin(sX, sY, ex, ey);
         }
@@ -394,21 +393,21 @@ namespace AxEWDRAWLib
         /// </summary>
         public virtual void AddArcSegTo2DWin(double sX, double sY, double mx, double my, double ex, double ey)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("AddArcSegTo2DWin", AxHost.ActiveXInvokeKind.MethodInvoke);
             this.ocx.AddArcSegTo2DWin(sX, sY, mx, my, ex, ey);
         }
 
         public virtual void Clear2DWinSegs()
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("Clear2DWinSegs", AxHost.ActiveXInvokeKind.MethodInvoke);
             this.ocx.Clear2DWinSegs();
         }
 
         public virtual int Get2DWinRegionSize()
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("Get2DWinRegionSize", AxHost.ActiveXInvokeKind.MethodInvoke);
             int num = this.ocx.Get2DWinRegionSize();
             return num;
@@ -416,14 +415,14 @@ namespace AxEWDRAWLib
 
         public virtual void Clear2DWinRegion()
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("Clear2DWinRegion", AxHost.ActiveXInvokeKind.MethodInvoke);
             this.ocx.Clear2DWinRegion();
         }
 
         public virtual int Get2DWinRegion(int index)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("Get2DWinRegion", AxHost.ActiveXInvokeKind.MethodInvoke);
             int num = this.ocx.Get2DWinRegion(index);
             return num;
@@ -436,7 +435,7 @@ namespace AxEWDRAWLib
         /// </summary>
         public virtual void Get2DWinRegionSeg(int index, int seginx, ref double sX, ref double sY, ref double ex, ref double ey, ref double vx, ref double vy, ref bool isArc)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("Get2DWinRegionSeg", AxHost.ActiveXInvokeKind.MethodInvoke);
             // The isArc flag tells the caller how to read the other values, because arc segments
             // and straight segments share the same ref parameters.
@@ -445,7 +444,7 @@ namespace AxEWDRAWLib
 
         public virtual int Get2DWinRegionSegSize(int index)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("Get2DWinRegionSegSize", AxHost.ActiveXInvokeKind.MethodInvoke);
             int num = this.ocx.Get2DWinRegionSegSize(index);
             return num;
@@ -453,7 +452,7 @@ namespace AxEWDRAWLib
 
         public virtual int Get2DWinBarSize()
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("Get2DWinBarSize", AxHost.ActiveXInvokeKind.MethodInvoke);
             int num = this.ocx.Get2DWinBarSize();
             return num;
@@ -465,14 +464,14 @@ namespace AxEWDRAWLib
         /// </summary>
         public virtual void Get2DWinBarSeg(int index, int seginx, ref double sX, ref double sY, ref double ex, ref double ey, ref double vx, ref double vy, ref bool isArc)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("Get2DWinBarSeg", AxHost.ActiveXInvokeKind.MethodInvoke);
             this.ocx.Get2DWinBarSeg(index, seginx, ref sX, ref sY, ref ex, ref ey, ref vx, ref vy, ref isArc);
         }
 
         public virtual int Get2DWinBarSegSize(int index)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("Get2DWinBarSegSize", AxHost.ActiveXInvokeKind.MethodInvoke);
             int num = this.ocx.Get2DWinBarSegSize(index);
             return num;
@@ -480,7 +479,7 @@ namespace AxEWDRAWLib
 
         public virtual void Clear2DWinBar()
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("Clear2DWinBar", AxHost.ActiveXInvokeKind.MethodInvoke);
             this.ocx.Clear2DWinBar();
         }
@@ -491,14 +490,14 @@ namespace AxEWDRAWLib
         /// </summary>
         public virtual void Get2DWinSegsBnd(ref double minX, ref double minY, ref double maxX, ref double maxY)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("Get2DWinSegsBnd", AxHost.ActiveXInvokeKind.MethodInvoke);
             this.ocx.Get2DWinSegsBnd(ref minX, ref minY, ref maxX, ref maxY);
         }
 
         public virtual bool Split2DWinRegion(int type, double width, double xoff, double yoff)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("Split2DWinRegion", AxHost.ActiveXInvokeKind.MethodInvoke);
             bool flag = this.ocx.Split2DWinRegion(type, width, xoff, yoff);
             return flag;
@@ -506,7 +505,7 @@ namespace AxEWDRAWLib
 
         public virtual bool Divide2DWinRegion(int type, int divNum, double width)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("Divide2DWinRegion", AxHost.ActiveXInvokeKind.MethodInvoke);
             bool flag = this.ocx.Divide2DWinRegion(type, divNum, width);
             return flag;
@@ -518,7 +517,7 @@ namespace AxEWDRAWLib
         /// </summary>
         public virtual bool Get2DLineIns(double sx1, double sy1, double ex1, double ey1, double sx2, double sy2, double ex2, double ey2, ref double insX, ref double insY)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("Get2DLineIns", AxHost.ActiveXInvokeKind.MethodInvoke);
             bool flag = this.ocx.Get2DLineIns(sx1, sy1, ex1, ey1, sx2, sy2, ex2, ey2, ref insX, ref insY);
             return flag;
@@ -530,7 +529,7 @@ namespace AxEWDRAWLib
         /// </summary>
         public virtual int Get2DLineArcIns(double sx1, double sy1, double ex1, double ey1, double arcfx, double arcfy, double arcmx, double arcmy, double arcex, double arcey)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("Get2DLineArcIns", AxHost.ActiveXInvokeKind.MethodInvoke);
             int num = this.ocx.Get2DLineArcIns(sx1, sy1, ex1, ey1, arcfx, arcfy, arcmx, arcmy, arcex, arcey);
             return num;
@@ -538,7 +537,7 @@ namespace AxEWDRAWLib
 
         public virtual void Replace2DWin(int ent)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("Replace2DWin", AxHost.ActiveXInvokeKind.MethodInvoke);
             this.ocx.Replace2DWin(ent);
         }
@@ -549,7 +548,7 @@ namespace AxEWDRAWLib
         /// </summary>
         public virtual void Get2DWinRegionBnd(int index, ref double minX, ref double minY, ref double maxX, ref double maxY, ref bool isRect)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("Get2DWinRegionBnd", AxHost.ActiveXInvokeKind.MethodInvoke);
             this.ocx.Get2DWinRegionBnd(index, ref minX, ref minY, ref maxX, ref maxY, ref isRect);
         }
@@ -561,7 +560,7 @@ namespace AxEWDRAWLib
         /// </summary>
         public virtual bool GetRadHighArc3P(object pnt1, object pnt2, object pnt3, ref double rad, ref double higharch, ref double cx, ref double cy, ref double cz, ref double length)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetRadHighArc3P", AxHost.ActiveXInvokeKind.MethodInvoke);
             bool flag = this.ocx.GetRadHighArc3P(pnt1, pnt2, pnt3, ref rad, ref higharch, ref cx, ref cy, ref cz, ref length);
             return flag;
@@ -569,14 +568,14 @@ namespace AxEWDRAWLib
 
         public virtual void ForceDimAtMid(bool isOn)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("ForceDimAtMid", AxHost.ActiveXInvokeKind.MethodInvoke);
             this.ocx.ForceDimAtMid(isOn);
         }
 
         public virtual bool DelOrgPlank(int ent)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("DelOrgPlank", AxHost.ActiveXInvokeKind.MethodInvoke);
             bool flag = this.ocx.DelOrgPlank(ent);
             return flag;
@@ -584,7 +583,7 @@ namespace AxEWDRAWLib
 
         public virtual bool SetPlankCName(int ent, string cName)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetPlankCName", AxHost.ActiveXInvokeKind.MethodInvoke);
             bool flag = this.ocx.SetPlankCName(ent, cName);
             return flag;
@@ -592,7 +591,7 @@ namespace AxEWDRAWLib
 
         public virtual bool InitComposePage(int width, int height, int inoff)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("InitComposePage", AxHost.ActiveXInvokeKind.MethodInvoke);
             bool flag = this.ocx.InitComposePage(width, height, inoff);
             return flag;
@@ -600,21 +599,21 @@ namespace AxEWDRAWLib
 
         public virtual void SetComposePageOffOutLine(bool isOn)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetComposePageOffOutLine", AxHost.ActiveXInvokeKind.MethodInvoke);
             this.ocx.SetComposePageOffOutLine(isOn);
         }
 
         public virtual void SetEdgeBanding(double thickness)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetEdgeBanding", AxHost.ActiveXInvokeKind.MethodInvoke);
             this.ocx.SetEdgeBanding(thickness);
         }
 
         public virtual bool EntToPlank(int ent, int code, int scode)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("EntToPlank", AxHost.ActiveXInvokeKind.MethodInvoke);
             bool flag = this.ocx.EntToPlank(ent, code, scode);
             return flag;
@@ -622,7 +621,7 @@ namespace AxEWDRAWLib
 
         public virtual int GetDesignPlankID(int index)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetDesignPlankID", AxHost.ActiveXInvokeKind.MethodInvoke);
             int num = this.ocx.GetDesignPlankID(index);
             return num;
@@ -630,7 +629,7 @@ namespace AxEWDRAWLib
 
         public virtual string GetFurnitureOrder()
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetFurnitureOrder", AxHost.ActiveXInvokeKind.MethodInvoke);
             string str = this.ocx.GetFurnitureOrder();
             return str;
@@ -642,7 +641,7 @@ namespace AxEWDRAWLib
         /// </summary>
         public virtual bool GetWJParamaters(int index, ref int wjtype, ref int htype, ref int etype, ref double hpr1, ref double hpr2, ref double hpr3, ref double hpr4)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetWJParamaters", AxHost.ActiveXInvokeKind.MethodInvoke);
             bool flag = this.ocx.GetWJParamaters(index, ref wjtype, ref htype, ref etype, ref hpr1, ref hpr2, ref hpr3, ref hpr4);
             return flag;
@@ -654,7 +653,7 @@ namespace AxEWDRAWLib
         /// </summary>
         public virtual bool AddSelfDefHole(int ent, double cx, double cy, double cz, double dia, double depth, double vx, double vy, double vz, int htype)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("AddSelfDefHole", AxHost.ActiveXInvokeKind.MethodInvoke);
             bool flag = this.ocx.AddSelfDefHole(ent, cx, cy, cz, dia, depth, vx, vy, vz, htype);
             return flag;
@@ -662,7 +661,7 @@ namespace AxEWDRAWLib
 
         public virtual bool DelSelfDefHoleByIndex(int ent, int index)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("DelSelfDefHoleByIndex", AxHost.ActiveXInvokeKind.MethodInvoke);
             bool flag = this.ocx.DelSelfDefHoleByIndex(ent, index);
             return flag;
@@ -670,7 +669,7 @@ namespace AxEWDRAWLib
 
         public virtual bool ForceRestorePlankCoordSys()
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("ForceRestorePlankCoordSys", AxHost.ActiveXInvokeKind.MethodInvoke);
             bool flag = this.ocx.ForceRestorePlankCoordSys();
             return flag;
@@ -678,7 +677,7 @@ namespace AxEWDRAWLib
 
         public virtual bool IsPlank(int ent)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("IsPlank", AxHost.ActiveXInvokeKind.MethodInvoke);
             bool flag = this.ocx.IsPlank(ent);
             return flag;
@@ -686,7 +685,7 @@ namespace AxEWDRAWLib
 
         public virtual bool SetPlankName(int ent, string name)
         {
-            if ((object) this.ocx == null)
+            if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetPlankName", AxHost.ActiveXInvokeKind.MethodInvoke);
             bool flag = this.ocx.SetPlankName(ent, name);
             return flag;

@@ -905,9 +905,8 @@ namespace AxEWDRAWLib
 					System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// ent and thickness are forwarded without validation, so zero, negative or unknown
-			// values reach the component as given. The result is cast to bool before it is
-			// returned.
-			bool retVal = (bool)this.ocx.SetPlankEdgeBanding(ent, thickness);
+			// values reach the component as given.
+			bool retVal = this.ocx.SetPlankEdgeBanding(ent, thickness);
 			return retVal;
 		}
 
@@ -932,7 +931,7 @@ namespace AxEWDRAWLib
 			}
 			// ent and type are forwarded unchecked. The meaning of each type value is defined only
 			// by the component.
-			bool retVal = (bool)this.ocx.SetPlankComposeType(ent, type);
+			bool retVal = this.ocx.SetPlankComposeType(ent, type);
 			return retVal;
 		}
 
@@ -945,7 +944,7 @@ namespace AxEWDRAWLib
 					System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// cName is forwarded exactly as given, and the bool result is returned unchanged.
-			bool retVal = (bool)this.ocx.SetPlankGName(ent, cName);
+			bool retVal = this.ocx.SetPlankGName(ent, cName);
 			return retVal;
 		}
 
@@ -969,9 +968,8 @@ namespace AxEWDRAWLib
 					"GetComposeOffsetOutline",
 					System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			// inX is forwarded unchecked, and the component's result is cast to int before it is
-			// returned.
-			int retVal = (int)this.ocx.GetComposeOffsetOutline(inX);
+			// inX is forwarded unchecked.
+			int retVal = this.ocx.GetComposeOffsetOutline(inX);
 			return retVal;
 		}
 
@@ -1007,7 +1005,7 @@ namespace AxEWDRAWLib
 			}
 			// The five object arguments are passed through with no conversion or checking. Which
 			// types are accepted is decided by the component alone.
-			int retVal = (int)this.ocx.GetLineArcIns(insp, linep, arcp1, arcp2, arcp3);
+			int retVal = this.ocx.GetLineArcIns(insp, linep, arcp1, arcp2, arcp3);
 			return retVal;
 		}
 
@@ -1021,7 +1019,7 @@ namespace AxEWDRAWLib
 			}
 			// iD is forwarded unchecked. The bool result is the only success signal this wrapper
 			// exposes.
-			bool retVal = (bool)this.ocx.InitCAE(iD);
+			bool retVal = this.ocx.InitCAE(iD);
 			return retVal;
 		}
 
@@ -1067,7 +1065,7 @@ namespace AxEWDRAWLib
 					"GetRectangleNum",
 					System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = (int)this.ocx.GetRectangleNum();
+			int retVal = this.ocx.GetRectangleNum();
 			return retVal;
 		}
 
@@ -1099,7 +1097,7 @@ namespace AxEWDRAWLib
 			// The twelve ref doubles are handed straight to the component so it can write results
 			// back into the caller's variables. They run in the order x, y, z of point 1 through
 			// point 4. The bool result is returned unchanged.
-			bool retVal = (bool)this.ocx.GetRectangle(index, ref x1, ref y1, ref z1, ref x2, ref y2, ref z2, ref x3, ref y3, ref z3, ref x4, ref y4, ref z4);
+			bool retVal = this.ocx.GetRectangle(index, ref x1, ref y1, ref z1, ref x2, ref y2, ref z2, ref x3, ref y3, ref z3, ref x4, ref y4, ref z4);
 			return retVal;
 		}
 
@@ -1125,7 +1123,7 @@ namespace AxEWDRAWLib
 			}
 			// percent is passed by reference, so after the call it holds whatever the component
 			// wrote there. The returned string is a separate result.
-			string retVal = (string)this.ocx.GetCAETaskPercent(ref percent);
+			string retVal = this.ocx.GetCAETaskPercent(ref percent);
 			return retVal;
 		}
 
@@ -1141,7 +1139,7 @@ namespace AxEWDRAWLib
 					"GetRectArea",
 					System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			double retVal = (double)this.ocx.GetRectArea(x1, y1, z1, x2, y2, z2, x3, y3, z3, x4, y4, z4);
+			double retVal = this.ocx.GetRectArea(x1, y1, z1, x2, y2, z2, x3, y3, z3, x4, y4, z4);
 			return retVal;
 		}
 	}
