@@ -35,8 +35,8 @@ namespace AxEWDRAWLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetDiffuseOfMaterial", AxHost.ActiveXInvokeKind.MethodInvoke);
-            // The ref arguments go straight through to the control. If the call reports false, the
-            // shown code gives no guarantee about what the out values hold.
+            // The ref arguments go straight through to the control. If the call reports false,
+            // nothing here says what the out values hold.
             bool retVal = ocx.GetDiffuseOfMaterial(material, ref diffuseCoef, ref r, ref g, ref b, ref isOn);
             return retVal;
         }

@@ -297,7 +297,7 @@ namespace AxEWDRAWLib
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAllBoundingBox", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // There is no return value, so the caller cannot tell an empty drawing from a failed
-            // call by anything shown here.
+            // call.
             this.ocx.GetAllBoundingBox(ref minX, ref minY, ref minZ, ref maxX, ref maxY, ref maxZ);
         }
 

@@ -618,7 +618,7 @@ namespace AxEWDRAWLib
 				throw new AxHost.InvalidActiveXStateException("AddEntToBlockBuffer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// Entities collect inside the control across calls. This wrapper keeps no list of its
-			// own, so ClearBlockBuffer is the only way shown to empty it.
+			// own, so ClearBlockBuffer is the only way to empty it.
 			bool retVal = ocx.AddEntToBlockBuffer( ent);
 			return retVal;
 			

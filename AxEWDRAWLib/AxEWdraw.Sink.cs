@@ -63,7 +63,7 @@ namespace AxEWDRAWLib
 		{
 			try
 			{
-				// This cast is the only place in the shown code that sets ocx. Every public
+				// This cast is the only place that sets ocx. Every public
 				// wrapper method checks ocx and throws until it has succeeded. If GetOcx returns
 				// an object without the _DAdraw interface, the exception is written to debug
 				// output and ocx stays null, so later calls throw InvalidActiveXStateException

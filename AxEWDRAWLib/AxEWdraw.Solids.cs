@@ -537,7 +537,7 @@ namespace AxEWDRAWLib
 
 		/// <summary>
 		/// This adds one entity id to the set used for export. The wrapper keeps no copy of that
-		/// set, so ClearExportID is the only way shown here to empty it.
+		/// set, so ClearExportID is the only way to empty it.
 		/// </summary>
 		public virtual int AddEntToExp(int iD)
 		{

@@ -820,7 +820,7 @@ namespace RectOrTri
             // insertion point for the AxisAlign calls that follow.
             axEWdraw1.MoveTo(prism, new object[] { nx2, ny1, nz1 }, new object[] { 0, 0, 0 });
             // isv turns the prism 90 degrees about Z and moves it back to the origin. Every caller
-            // shown passes false.
+            // passes false.
             if (isv == true)
             {
                 axEWdraw1.Rotate(prism, new object[] { 0, 0, 0 }, new object[] { 0, 0, 1 }, 90);
@@ -2079,22 +2079,22 @@ namespace RectOrTri
             for (int i = sinx; i < einx; i++)
             {
                 angle = axEWdraw1.VectorAngle(new object[] { x, y, z }, new object[] { ((CPlane)planes[i]).nx, ((CPlane)planes[i]).ny, ((CPlane)planes[i]).nz });
-                if (((CPlane)planes[i]).isfirst && angle / 3.141592653589793 * 180 < 90)
+                if (((CPlane)planes[i]).isfirst && angle / Math.PI * 180 < 90)
                 {
                     inx = i;
                     return true;
                 }
-                else if (((CPlane)planes[i]).isfirst == false && angle / 3.141592653589793 * 180 > 90 && ((CPlane)planes[i]).type != -1)
+                else if (((CPlane)planes[i]).isfirst == false && angle / Math.PI * 180 > 90 && ((CPlane)planes[i]).type != -1)
                 {
                     inx = i;
                     return true;
                 }
-                else if (((CPlane)planes[i]).isfirst == false && angle / 3.141592653589793 * 180 < 90 && ((CPlane)planes[i]).type == -1)
+                else if (((CPlane)planes[i]).isfirst == false && angle / Math.PI * 180 < 90 && ((CPlane)planes[i]).type == -1)
                 {
                     inx = i;
                     return true;
                 }
-                else if (((CPlane)planes[i]).isfirst == false && Math.Abs(angle / 3.141592653589793 * 180 - 90) < 0.001 && ((CPlane)planes[i]).type == -4)
+                else if (((CPlane)planes[i]).isfirst == false && Math.Abs(angle / Math.PI * 180 - 90) < 0.001 && ((CPlane)planes[i]).type == -4)
                 {
                     inx = i;
                     return true;
@@ -2154,7 +2154,7 @@ namespace RectOrTri
             axEWdraw1.SetGridColor(128, 128, 128, 128, 128, 128);
             axEWdraw1.SetGridOrgColor(true, 255, 0, 0, 0, 255, 0);
             axEWdraw1.SetGridOn(true);
-            axEWdraw1.SetWireOfShape((int)axEWdraw1.RGBToIndex(58, 66, 75), 1);
+            axEWdraw1.SetWireOfShape(axEWdraw1.RGBToIndex(58, 66, 75), 1);
             // The model is built once at load time. The rebuild button stays hidden, so a new
             // build only happens here.
             button1_Click(sender, e);
