@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace FlatText
@@ -40,11 +39,9 @@ namespace FlatText
                     int i2 = 0;
                     // Compaction keeps only live references, sliding each one down to the next
                     // free slot at i2; order is preserved and dead entries fall to the tail.
-                    int num = __ENCList.Count - 1;
-                    for (int i = 0; i <= num; i++)
+                    for (int i = 0; i < __ENCList.Count; i++)
                     {
-                        var wr = __ENCList[i];
-                        if (wr.IsAlive)
+                        if (__ENCList[i].IsAlive)
                         {
                             if (i != i2)
                                 __ENCList[i2] = __ENCList[i];
@@ -58,7 +55,7 @@ namespace FlatText
                     // every add.
                     __ENCList.Capacity = __ENCList.Count;
                 }
-                __ENCList.Add(new WeakReference(RuntimeHelpers.GetObjectValue(value)));
+                __ENCList.Add(new WeakReference(value));
             }
         }
 
