@@ -15,8 +15,7 @@ namespace AxEWDRAWLib {
             } 
             // The result is handed back unchanged. This wrapper never checks ent, so an unknown
             // entity is dealt with, or reported as false, only by the control.
-            bool b = this.ocx.DelSelfDefHole(ent); 
-            return b; 
+            return this.ocx.DelSelfDefHole(ent); 
         }
 
         /// <summary>
@@ -28,8 +27,7 @@ namespace AxEWDRAWLib {
             if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetInclinedPlank", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
-            bool b = this.ocx.SetInclinedPlank(ent, isOn); 
-            return b; 
+            return this.ocx.SetInclinedPlank(ent, isOn); 
         }
 
         /// <summary>
@@ -40,8 +38,7 @@ namespace AxEWDRAWLib {
             if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SortForInclinedPlank", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
-            int b = this.ocx.SortForInclinedPlank(); 
-            return b; 
+            return this.ocx.SortForInclinedPlank(); 
         }
 
         /// <summary>
@@ -62,8 +59,7 @@ namespace AxEWDRAWLib {
             if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsPlankHoleOutline", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
-            bool b = this.ocx.IsPlankHoleOutline(index); 
-            return b; 
+            return this.ocx.IsPlankHoleOutline(index); 
         }
 
         /// <summary>
@@ -74,8 +70,7 @@ namespace AxEWDRAWLib {
             if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetWJParamaters", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
-            bool b = this.ocx.SetWJParamaters(index, wjtype, htype, etype, hpr1, hpr2, hpr3, hpr4); 
-            return b; 
+            return this.ocx.SetWJParamaters(index, wjtype, htype, etype, hpr1, hpr2, hpr3, hpr4); 
         }
 
         /// <summary>
@@ -86,8 +81,7 @@ namespace AxEWDRAWLib {
             if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetWJParamaterSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
-            int b = this.ocx.GetWJParamaterSize(); 
-            return b; 
+            return this.ocx.GetWJParamaterSize(); 
         }
 
         /// <summary>
@@ -147,8 +141,7 @@ namespace AxEWDRAWLib {
             if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddSelfDefWJ", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
-            bool b = this.ocx.AddSelfDefWJ(ent, wjtype, state, ord, pnt1, pnt2, pnt3, pnt4, basept, normal, dir1, dir2); 
-            return b; 
+            return this.ocx.AddSelfDefWJ(ent, wjtype, state, ord, pnt1, pnt2, pnt3, pnt4, basept, normal, dir1, dir2); 
         }
 
         /// <summary>
@@ -158,8 +151,7 @@ namespace AxEWDRAWLib {
             if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EndAddSelfDefWJ", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
-            int b = this.ocx.EndAddSelfDefWJ(); 
-            return b; 
+            return this.ocx.EndAddSelfDefWJ(); 
         }
 
         /// <summary>
@@ -170,8 +162,7 @@ namespace AxEWDRAWLib {
             if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelfDefWJSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
-            int b = this.ocx.GetSelfDefWJSize(); 
-            return b; 
+            return this.ocx.GetSelfDefWJSize(); 
         }
 
         /// <summary>
@@ -182,8 +173,7 @@ namespace AxEWDRAWLib {
             if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelfDefWJPlankID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
-            int b = this.ocx.GetSelfDefWJPlankID(index); 
-            return b; 
+            return this.ocx.GetSelfDefWJPlankID(index); 
         }
 
         /// <summary>
@@ -195,8 +185,7 @@ namespace AxEWDRAWLib {
             if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelfDefWJRect", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
-            bool b = this.ocx.GetSelfDefWJRect(index, ref p1x, ref p1y, ref p1z, ref p2x, ref p2y, ref p2z, ref p3x, ref p3y, ref p3z, ref p4x, ref p4y, ref p4z); 
-            return b; 
+            return this.ocx.GetSelfDefWJRect(index, ref p1x, ref p1y, ref p1z, ref p2x, ref p2y, ref p2z, ref p3x, ref p3y, ref p3z, ref p4x, ref p4y, ref p4z); 
         }
 
         /// <summary>
@@ -207,8 +196,7 @@ namespace AxEWDRAWLib {
             if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelfDefWJNormal", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
-            bool b = this.ocx.GetSelfDefWJNormal(index, ref nx, ref ny, ref nz); 
-            return b; 
+            return this.ocx.GetSelfDefWJNormal(index, ref nx, ref ny, ref nz); 
         }
 
         /// <summary>
@@ -219,8 +207,7 @@ namespace AxEWDRAWLib {
             if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelfDefWJBasePt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
-            bool b = this.ocx.GetSelfDefWJBasePt(index, ref x, ref y, ref z); 
-            return b; 
+            return this.ocx.GetSelfDefWJBasePt(index, ref x, ref y, ref z); 
         }
 
         /// <summary>
@@ -231,24 +218,21 @@ namespace AxEWDRAWLib {
             if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelfDefWJID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
-            int b = this.ocx.GetSelfDefWJID(index); 
-            return b; 
+            return this.ocx.GetSelfDefWJID(index); 
         }
 
         public virtual int GetSelfDefWJType(int index) { 
             if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelfDefWJType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
-            int b = this.ocx.GetSelfDefWJType(index); 
-            return b; 
+            return this.ocx.GetSelfDefWJType(index); 
         }
 
         public virtual int GetSelfDefWJState(int index) { 
             if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelfDefWJState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
-            int b = this.ocx.GetSelfDefWJState(index); 
-            return b; 
+            return this.ocx.GetSelfDefWJState(index); 
         }
 
         /// <summary>
@@ -259,8 +243,7 @@ namespace AxEWDRAWLib {
             if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelfDefWJOrder", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
-            int b = this.ocx.GetSelfDefWJOrder(index); 
-            return b; 
+            return this.ocx.GetSelfDefWJOrder(index); 
         }
 
         /// <summary>
@@ -271,24 +254,21 @@ namespace AxEWDRAWLib {
             if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelfDefWJDir1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
-            bool b = this.ocx.GetSelfDefWJDir1(index, ref x, ref y, ref z); 
-            return b; 
+            return this.ocx.GetSelfDefWJDir1(index, ref x, ref y, ref z); 
         }
 
         public virtual bool GetSelfDefWJDir2(int index, ref double x, ref double y, ref double z) { 
             if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelfDefWJDir2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
-            bool b = this.ocx.GetSelfDefWJDir2(index, ref x, ref y, ref z); 
-            return b; 
+            return this.ocx.GetSelfDefWJDir2(index, ref x, ref y, ref z); 
         }
 
         public virtual int GetSelfDefWJPageNum(int index) {
             if (this.ocx == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelfDefWJPageNum", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int b = this.ocx.GetSelfDefWJPageNum(index);
-            return b;
+            return this.ocx.GetSelfDefWJPageNum(index);
         }
 
         /// <summary>
@@ -299,8 +279,7 @@ namespace AxEWDRAWLib {
             if (this.ocx == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetSelfDefWJPageNum", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool b = this.ocx.SetSelfDefWJPageNum(index, pagenum);
-            return b;
+            return this.ocx.SetSelfDefWJPageNum(index, pagenum);
         }
 
         /// <summary>
@@ -311,8 +290,7 @@ namespace AxEWDRAWLib {
             if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DelSelfDefWJByID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
-            bool b = this.ocx.DelSelfDefWJByID(defwjid); 
-            return b; 
+            return this.ocx.DelSelfDefWJByID(defwjid); 
         }
 
         /// <summary>
@@ -410,8 +388,7 @@ namespace AxEWDRAWLib {
             if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MakeSlopeOutLine", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
-            int b = this.ocx.MakeSlopeOutLine(ent, section); 
-            return b; 
+            return this.ocx.MakeSlopeOutLine(ent, section); 
         }
 
         /// <summary>
@@ -422,16 +399,14 @@ namespace AxEWDRAWLib {
             if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDirByWinPt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
-            bool b = this.ocx.GetDirByWinPt(inX, ref x, ref y, ref z, ref vx, ref vy, ref vz); 
-            return b; 
+            return this.ocx.GetDirByWinPt(inX, ref x, ref y, ref z, ref vx, ref vy, ref vz); 
         }
 
         public virtual int GetDirByWinPtSize() { 
             if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDirByWinPtSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
-            int b = this.ocx.GetDirByWinPtSize(); 
-            return b; 
+            return this.ocx.GetDirByWinPtSize(); 
         }
 
         /// <summary>
@@ -442,8 +417,7 @@ namespace AxEWDRAWLib {
             if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("StartExtRender", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
-            bool b = this.ocx.StartExtRender(width, height, outfilename); 
-            return b; 
+            return this.ocx.StartExtRender(width, height, outfilename); 
         }
 
         /// <summary>
@@ -465,24 +439,21 @@ namespace AxEWDRAWLib {
             if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetExtMatl", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
-            bool e = this.ocx.GetExtMatl(ent, ref type, ref r, ref g, ref b, ref mapfile, ref bumpfile, ref opacity, ref repeatx, ref repeaty); 
-            return e; 
+            return this.ocx.GetExtMatl(ent, ref type, ref r, ref g, ref b, ref mapfile, ref bumpfile, ref opacity, ref repeatx, ref repeaty); 
         }
 
         public virtual bool GetMeshRGB(int mesh, ref int r, ref int g, ref int b) { 
             if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMeshRGB", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
-            bool e = this.ocx.GetMeshRGB(mesh, ref r, ref g, ref b); 
-            return e; 
+            return this.ocx.GetMeshRGB(mesh, ref r, ref g, ref b); 
         }
 
         public virtual bool SetSmoothMeshPath(string path) { 
             if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetSmoothMeshPath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
-            bool b = this.ocx.SetSmoothMeshPath(path); 
-            return b; 
+            return this.ocx.SetSmoothMeshPath(path); 
         }
 
         /// <summary>
@@ -492,16 +463,14 @@ namespace AxEWDRAWLib {
             if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MakeFurredCeiling", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
-            bool b = this.ocx.MakeFurredCeiling(ent, width, height, high, lightheight, ref id1, ref id2); 
-            return b; 
+            return this.ocx.MakeFurredCeiling(ent, width, height, high, lightheight, ref id1, ref id2); 
         }
 
         public virtual int MakeRoof(int ent, double high, double thickness) { 
             if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MakeRoof", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
-            int b = this.ocx.MakeRoof(ent, high, thickness); 
-            return b; 
+            return this.ocx.MakeRoof(ent, high, thickness); 
         }
 
         /// <summary>
@@ -526,8 +495,7 @@ namespace AxEWDRAWLib {
             if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MakeBaseBoard", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
-            int b = this.ocx.MakeBaseBoard(ent, width, height, high, wallthickness); 
-            return b; 
+            return this.ocx.MakeBaseBoard(ent, width, height, high, wallthickness); 
         }
 
         public virtual void MakeSkeyBox(string name) { 
@@ -552,16 +520,14 @@ namespace AxEWDRAWLib {
             if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("BlendColorImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
-            bool e = this.ocx.BlendColorImage(r, g, b, aph, orgImagefile, desImagefile); 
-            return e; 
+            return this.ocx.BlendColorImage(r, g, b, aph, orgImagefile, desImagefile); 
         }
 
         public virtual bool BlendTwoImage(string orgImagefile1, string orgImagefile2, double aph, string desImagefile) { 
             if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("BlendTwoImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
-            bool b = this.ocx.BlendTwoImage(orgImagefile1, orgImagefile2, aph, desImagefile); 
-            return b; 
+            return this.ocx.BlendTwoImage(orgImagefile1, orgImagefile2, aph, desImagefile); 
         }
 
         public virtual void SetTexFaceExtMatl(int type, int r, int g, int b, string mapfile, string bumpfile, double opacity, double repeatx, double repeaty) { 
@@ -611,16 +577,14 @@ namespace AxEWDRAWLib {
             if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CabinetExplode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
-            bool b = this.ocx.CabinetExplode(dist); 
-            return b; 
+            return this.ocx.CabinetExplode(dist); 
         }
 
         public virtual bool PlankScale(int ent, double xscal, double yscal, double zscal) { 
             if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PlankScale", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
-            bool b = this.ocx.PlankScale(ent, xscal, yscal, zscal); 
-            return b; 
+            return this.ocx.PlankScale(ent, xscal, yscal, zscal); 
         }
 
         /// <summary>
@@ -631,16 +595,14 @@ namespace AxEWDRAWLib {
             if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PutPlankToSpace", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
-            int b = this.ocx.PutPlankToSpace(plankid, thickness, minX, minY, minZ, maxX, maxY, maxZ); 
-            return b; 
+            return this.ocx.PutPlankToSpace(plankid, thickness, minX, minY, minZ, maxX, maxY, maxZ); 
         }
 
         public virtual int PutEntToOrgPlank(int ent, string classname, string name, string mtlname) { 
             if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PutEntToOrgPlank", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
-            int b = this.ocx.PutEntToOrgPlank(ent, classname, name, mtlname); 
-            return b; 
+            return this.ocx.PutEntToOrgPlank(ent, classname, name, mtlname); 
         }
 
         /// <summary>
@@ -651,32 +613,28 @@ namespace AxEWDRAWLib {
             if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCabinetDesignMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
-            int b = this.ocx.SetCabinetDesignMode(ent, isOn); 
-            return b; 
+            return this.ocx.SetCabinetDesignMode(ent, isOn); 
         }
 
         public virtual bool CabinetDesignPlankMove(int ent, int type, double dv) { 
             if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CabinetDesignPlankMove", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
-            bool b = this.ocx.CabinetDesignPlankMove(ent, type, dv); 
-            return b; 
+            return this.ocx.CabinetDesignPlankMove(ent, type, dv); 
         }
 
         public virtual bool SaveOrgPlanks(string filename) { 
             if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveOrgPlanks", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
-            bool b = this.ocx.SaveOrgPlanks(filename); 
-            return b; 
+            return this.ocx.SaveOrgPlanks(filename); 
         }
 
         public virtual bool OpenOrgPlanks(string filename) { 
             if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenOrgPlanks", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
-            bool b = this.ocx.OpenOrgPlanks(filename); 
-            return b; 
+            return this.ocx.OpenOrgPlanks(filename); 
         }
 
         /// <summary>
@@ -687,24 +645,21 @@ namespace AxEWDRAWLib {
             if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetNearestCabinetSpace", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
-            bool b = this.ocx.GetNearestCabinetSpace(mx, my, ref minX, ref minY, ref minZ, ref maxX, ref maxY, ref maxZ); 
-            return b; 
+            return this.ocx.GetNearestCabinetSpace(mx, my, ref minX, ref minY, ref minZ, ref maxX, ref maxY, ref maxZ); 
         }
 
         public virtual int CabinetSpaceDesignMode() { 
             if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CabinetSpaceDesignMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
-            int b = this.ocx.CabinetSpaceDesignMode(); 
-            return b; 
+            return this.ocx.CabinetSpaceDesignMode(); 
         }
 
         public virtual bool CabinetDesignPlankThickness(int ent, double thickness) { 
             if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CabinetDesignPlankThickness", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
-            bool b = this.ocx.CabinetDesignPlankThickness(ent, thickness); 
-            return b; 
+            return this.ocx.CabinetDesignPlankThickness(ent, thickness); 
         }
 
         /// <summary>
@@ -716,8 +671,7 @@ namespace AxEWDRAWLib {
             if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddEntToShare", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
-            bool b = this.ocx.AddEntToShare(ent); 
-            return b; 
+            return this.ocx.AddEntToShare(ent); 
         }
 
         /// <summary>
@@ -728,16 +682,14 @@ namespace AxEWDRAWLib {
             if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEntFromShare", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
-            int b = this.ocx.GetEntFromShare(index, isDisplay); 
-            return b; 
+            return this.ocx.GetEntFromShare(index, isDisplay); 
         }
 
         public virtual int GetShareEntSize() { 
             if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetShareEntSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
-            int b = this.ocx.GetShareEntSize(); 
-            return b; 
+            return this.ocx.GetShareEntSize(); 
         }
 
         /// <summary>
@@ -748,8 +700,7 @@ namespace AxEWDRAWLib {
             if (this.ocx == null) { 
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAllEntFromShare", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke); 
             } 
-            bool b = this.ocx.GetAllEntFromShare(isDisplay, isGroup, pt, grpname, ref oGrpId); 
-            return b; 
+            return this.ocx.GetAllEntFromShare(isDisplay, isGroup, pt, grpname, ref oGrpId); 
         }
 
         public virtual void ClearShare() { 

@@ -20,8 +20,7 @@ namespace AxEWDRAWLib
       // Nothing is cached on the .NET side. Each call goes across COM to the control, so a count
       // read here can go stale if the control's collection changes before the matching index calls
       // run.
-      int sizex = this.ocx.GetOrgPlanksSize();
-      return sizex;
+      return this.ocx.GetOrgPlanksSize();
     }
 
     /// <summary>
@@ -34,8 +33,7 @@ namespace AxEWDRAWLib
       {
         throw new AxHost.InvalidActiveXStateException("GetOrgPlanksID", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      int num = this.ocx.GetOrgPlanksID(index);
-      return num;
+      return this.ocx.GetOrgPlanksID(index);
     }
 
     /// <summary>
@@ -57,8 +55,7 @@ namespace AxEWDRAWLib
       {
         throw new AxHost.InvalidActiveXStateException("GetNameFromOrgPlanks", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      string str = this.ocx.GetNameFromOrgPlanks(index);
-      return str;
+      return this.ocx.GetNameFromOrgPlanks(index);
     }
 
     public virtual string GetClassNameFromOrgPlanks(int index)
@@ -67,8 +64,7 @@ namespace AxEWDRAWLib
       {
         throw new AxHost.InvalidActiveXStateException("GetClassNameFromOrgPlanks", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      string str = this.ocx.GetClassNameFromOrgPlanks(index);
-      return str;
+      return this.ocx.GetClassNameFromOrgPlanks(index);
     }
 
     public virtual string GetMTLNameFromOrgPlanks(int index)
@@ -77,8 +73,7 @@ namespace AxEWDRAWLib
       {
         throw new AxHost.InvalidActiveXStateException("GetMTLNameFromOrgPlanks", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      string str = this.ocx.GetMTLNameFromOrgPlanks(index);
-      return str;
+      return this.ocx.GetMTLNameFromOrgPlanks(index);
     }
 
     /// <summary>
@@ -93,8 +88,7 @@ namespace AxEWDRAWLib
       }
       // The ref string arguments are marshalled back as new managed strings. Caller-supplied
       // initial values may be replaced or left unchanged, depending on the control.
-      bool flag = this.ocx.GetPlankWHTA(iD, ref width, ref height, ref thickness, ref area, ref name, ref cName);
-      return flag;
+      return this.ocx.GetPlankWHTA(iD, ref width, ref height, ref thickness, ref area, ref name, ref cName);
     }
 
     public virtual bool AddOrgPageWHT(double width, double height, double thickness, string name, string sname)
@@ -103,8 +97,7 @@ namespace AxEWDRAWLib
       {
         throw new AxHost.InvalidActiveXStateException("AddOrgPageWHT", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      bool flag = this.ocx.AddOrgPageWHT(width, height, thickness, name, sname);
-      return flag;
+      return this.ocx.AddOrgPageWHT(width, height, thickness, name, sname);
     }
 
     public virtual void ClearOrgPage()
@@ -122,8 +115,7 @@ namespace AxEWDRAWLib
       {
         throw new AxHost.InvalidActiveXStateException("GetComposePageWH", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      bool flag = this.ocx.GetComposePageWH(index, ref width, ref height);
-      return flag;
+      return this.ocx.GetComposePageWH(index, ref width, ref height);
     }
 
     public virtual string GetComposePageName(int index)
@@ -132,8 +124,7 @@ namespace AxEWDRAWLib
       {
         throw new AxHost.InvalidActiveXStateException("GetComposePageName", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      string str = this.ocx.GetComposePageName(index);
-      return str;
+      return this.ocx.GetComposePageName(index);
     }
 
     public virtual string GetComposePageSName(int index)
@@ -142,8 +133,7 @@ namespace AxEWDRAWLib
       {
         throw new AxHost.InvalidActiveXStateException("GetComposePageSName", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      string str = this.ocx.GetComposePageSName(index);
-      return str;
+      return this.ocx.GetComposePageSName(index);
     }
 
     public virtual int GetDesignPlankSize()
@@ -152,8 +142,7 @@ namespace AxEWDRAWLib
       {
         throw new AxHost.InvalidActiveXStateException("GetDesignPlankSize", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      int num = this.ocx.GetDesignPlankSize();
-      return num;
+      return this.ocx.GetDesignPlankSize();
     }
 
     /// <summary>
@@ -166,8 +155,7 @@ namespace AxEWDRAWLib
       {
         throw new AxHost.InvalidActiveXStateException("GetDesignPlankBnd", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      bool flag = this.ocx.GetDesignPlankBnd(index, ref minX, ref minY, ref minZ, ref maxX, ref maxY, ref maxZ, ref type);
-      return flag;
+      return this.ocx.GetDesignPlankBnd(index, ref minX, ref minY, ref minZ, ref maxX, ref maxY, ref maxZ, ref type);
     }
 
     /// <summary>
@@ -180,8 +168,7 @@ namespace AxEWDRAWLib
       {
         throw new AxHost.InvalidActiveXStateException("GetInsAABBs", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      bool flag = this.ocx.GetInsAABBs(minx1, miny1, minz1, maxx1, maxy1, maxz1, minx2, miny2, minz2, maxx2, maxy2, maxz2, ref minX, ref minY, ref minZ, ref maxX, ref maxY, ref maxZ);
-      return flag;
+      return this.ocx.GetInsAABBs(minx1, miny1, minz1, maxx1, maxy1, maxz1, minx2, miny2, minz2, maxx2, maxy2, maxz2, ref minX, ref minY, ref minZ, ref maxX, ref maxY, ref maxZ);
     }
 
     public virtual int GetOSNAPGroupID()
@@ -190,8 +177,7 @@ namespace AxEWDRAWLib
       {
         throw new AxHost.InvalidActiveXStateException("GetOSNAPGroupID", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      int id = this.ocx.GetOSNAPGroupID();
-      return id;
+      return this.ocx.GetOSNAPGroupID();
     }
 
     /// <summary>
@@ -212,8 +198,7 @@ namespace AxEWDRAWLib
       {
         throw new AxHost.InvalidActiveXStateException("GetPlankType", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      int num = this.ocx.GetPlankType(ent);
-      return num;
+      return this.ocx.GetPlankType(ent);
     }
 
     public virtual void EnableWJWhenCreatePlugIn(bool isOn)
@@ -231,8 +216,7 @@ namespace AxEWDRAWLib
       {
         throw new AxHost.InvalidActiveXStateException("CreatePlankPlugIn", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      int num = this.ocx.CreatePlankPlugIn(tcode, pcode);
-      return num;
+      return this.ocx.CreatePlankPlugIn(tcode, pcode);
     }
 
     public virtual bool GetPlankCode(int ent, ref int tcode, ref int pcode)
@@ -241,8 +225,7 @@ namespace AxEWDRAWLib
       {
         throw new AxHost.InvalidActiveXStateException("GetPlankCode", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      bool flag = this.ocx.GetPlankCode(ent, ref tcode, ref pcode);
-      return flag;
+      return this.ocx.GetPlankCode(ent, ref tcode, ref pcode);
     }
 
     /// <summary>
@@ -255,8 +238,7 @@ namespace AxEWDRAWLib
       {
         throw new AxHost.InvalidActiveXStateException("Replace3DSolid", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      bool flag = this.ocx.Replace3DSolid(sSolid, dSolid);
-      return flag;
+      return this.ocx.Replace3DSolid(sSolid, dSolid);
     }
 
     public virtual int GetPlankWJSize(int ent)
@@ -265,8 +247,7 @@ namespace AxEWDRAWLib
       {
         throw new AxHost.InvalidActiveXStateException("GetPlankWJSize", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      int num = this.ocx.GetPlankWJSize(ent);
-      return num;
+      return this.ocx.GetPlankWJSize(ent);
     }
 
     public virtual bool GetPlankWJ(int ent, int index, ref int wjtype, ref int wz, ref int side, ref double qk, ref double hk, ref int sl, ref int yl)
@@ -275,8 +256,7 @@ namespace AxEWDRAWLib
       {
         throw new AxHost.InvalidActiveXStateException("GetPlankWJ", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      bool flag = this.ocx.GetPlankWJ(ent, index, ref wjtype, ref wz, ref side, ref qk, ref hk, ref sl, ref yl);
-      return flag;
+      return this.ocx.GetPlankWJ(ent, index, ref wjtype, ref wz, ref side, ref qk, ref hk, ref sl, ref yl);
     }
 
     /// <summary>
@@ -289,8 +269,7 @@ namespace AxEWDRAWLib
       {
         throw new AxHost.InvalidActiveXStateException("SetPlankWJ", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      bool flag = this.ocx.SetPlankWJ(ent, index, wjtype, wz, side, qk, hk, sl, yl);
-      return flag;
+      return this.ocx.SetPlankWJ(ent, index, wjtype, wz, side, qk, hk, sl, yl);
     }
 
     public virtual bool AddPlankWJ(int ent, int wjtype, int wz, int side, double qk, double hk, int sl, int yl)
@@ -299,8 +278,7 @@ namespace AxEWDRAWLib
       {
         throw new AxHost.InvalidActiveXStateException("AddPlankWJ", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      bool flag = this.ocx.AddPlankWJ(ent, wjtype, wz, side, qk, hk, sl, yl);
-      return flag;
+      return this.ocx.AddPlankWJ(ent, wjtype, wz, side, qk, hk, sl, yl);
     }
 
     /// <summary>
@@ -312,8 +290,7 @@ namespace AxEWDRAWLib
       {
         throw new AxHost.InvalidActiveXStateException("DeletePlankWJBySide", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      bool flag = this.ocx.DeletePlankWJBySide(ent, side);
-      return flag;
+      return this.ocx.DeletePlankWJBySide(ent, side);
     }
 
     public virtual bool DeletePlankWJ(int ent)
@@ -322,8 +299,7 @@ namespace AxEWDRAWLib
       {
         throw new AxHost.InvalidActiveXStateException("DeletePlankWJ", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      bool flag = this.ocx.DeletePlankWJ(ent);
-      return flag;
+      return this.ocx.DeletePlankWJ(ent);
     }
 
     public virtual int GetComposeOrgID(int index)
@@ -332,8 +308,7 @@ namespace AxEWDRAWLib
       {
         throw new AxHost.InvalidActiveXStateException("GetComposeOrgID", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      int num = this.ocx.GetComposeOrgID(index);
-      return num;
+      return this.ocx.GetComposeOrgID(index);
     }
 
     public virtual int GetComposeOrgIDSize()
@@ -342,8 +317,7 @@ namespace AxEWDRAWLib
       {
         throw new AxHost.InvalidActiveXStateException("GetComposeOrgIDSize", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      int num = this.ocx.GetComposeOrgIDSize();
-      return num;
+      return this.ocx.GetComposeOrgIDSize();
     }
 
     /// <summary>
@@ -355,8 +329,7 @@ namespace AxEWDRAWLib
       {
         throw new AxHost.InvalidActiveXStateException("GetOrgPageWHT", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      bool flag = this.ocx.GetOrgPageWHT(index, ref width, ref height, ref thickness, ref cName, ref ggname);
-      return flag;
+      return this.ocx.GetOrgPageWHT(index, ref width, ref height, ref thickness, ref cName, ref ggname);
     }
 
     public virtual int GetOrgPageSize()
@@ -365,8 +338,7 @@ namespace AxEWDRAWLib
       {
         throw new AxHost.InvalidActiveXStateException("GetOrgPageSize", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      int size = this.ocx.GetOrgPageSize();
-      return size;
+      return this.ocx.GetOrgPageSize();
     }
 
     /// <summary>
@@ -379,8 +351,7 @@ namespace AxEWDRAWLib
       {
         throw new AxHost.InvalidActiveXStateException("MakePlankBanFile", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      bool flag = this.ocx.MakePlankBanFile(ent, filenamem, axmode, fbmode, emmode, grmode, space);
-      return flag;
+      return this.ocx.MakePlankBanFile(ent, filenamem, axmode, fbmode, emmode, grmode, space);
     }
 
     public virtual int GetPlankSize()
@@ -389,8 +360,7 @@ namespace AxEWDRAWLib
       {
         throw new AxHost.InvalidActiveXStateException("GetPlankSize", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      int size = this.ocx.GetPlankSize();
-      return size;
+      return this.ocx.GetPlankSize();
     }
 
     public virtual int GetPlankID(int index)
@@ -399,8 +369,7 @@ namespace AxEWDRAWLib
       {
         throw new AxHost.InvalidActiveXStateException("GetPlankID", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      int num = this.ocx.GetPlankID(index);
-      return num;
+      return this.ocx.GetPlankID(index);
     }
 
     /// <summary>
@@ -436,8 +405,7 @@ namespace AxEWDRAWLib
       {
         throw new AxHost.InvalidActiveXStateException("IsBeginUndo", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      bool flag = this.ocx.IsBeginUndo();
-      return flag;
+      return this.ocx.IsBeginUndo();
     }
 
     public virtual void ClearAllUndoRedo()
@@ -459,8 +427,7 @@ namespace AxEWDRAWLib
       {
         throw new AxHost.InvalidActiveXStateException("CutSlopePrismByPlane", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      bool flag = this.ocx.CutSlopePrismByPlane(ent, pPt, pdir, xDir, maxlength);
-      return flag;
+      return this.ocx.CutSlopePrismByPlane(ent, pPt, pdir, xDir, maxlength);
     }
 
     public virtual void EnableRectOrTriGridHToZ(bool isOn)
@@ -531,8 +498,7 @@ namespace AxEWDRAWLib
       {
         throw new AxHost.InvalidActiveXStateException("GetViewScale", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      double scale = this.ocx.GetViewScale();
-      return scale;
+      return this.ocx.GetViewScale();
     }
 
     /// <summary>
@@ -566,8 +532,7 @@ namespace AxEWDRAWLib
       {
         throw new AxHost.InvalidActiveXStateException("GetOutLineOfFaceByDir", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      int num = this.ocx.GetOutLineOfFaceByDir(ent, dir);
-      return num;
+      return this.ocx.GetOutLineOfFaceByDir(ent, dir);
     }
 
     public virtual bool GetOutLineSegmentOfFace(int index, ref double spX, ref double spY, ref double spZ, ref double epX, ref double epY, ref double epZ, ref double vx, ref double vy, ref double vz, ref bool isArc)
@@ -576,8 +541,7 @@ namespace AxEWDRAWLib
       {
         throw new AxHost.InvalidActiveXStateException("GetOutLineSegmentOfFace", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      bool flag = this.ocx.GetOutLineSegmentOfFace(index, ref spX, ref spY, ref spZ, ref epX, ref epY, ref epZ, ref vx, ref vy, ref vz, ref isArc);
-      return flag;
+      return this.ocx.GetOutLineSegmentOfFace(index, ref spX, ref spY, ref spZ, ref epX, ref epY, ref epZ, ref vx, ref vy, ref vz, ref isArc);
     }
 
     /// <summary>
@@ -603,8 +567,7 @@ namespace AxEWDRAWLib
       {
         throw new AxHost.InvalidActiveXStateException("SetWallSymbolZ", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      bool flag = this.ocx.SetWallSymbolZ(ent, length);
-      return flag;
+      return this.ocx.SetWallSymbolZ(ent, length);
     }
 
     public virtual bool AddSymbolToSingleWall(int sId, int wId)
@@ -613,8 +576,7 @@ namespace AxEWDRAWLib
       {
         throw new AxHost.InvalidActiveXStateException("AddSymbolToSingleWall", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      bool flag = this.ocx.AddSymbolToSingleWall(sId, wId);
-      return flag;
+      return this.ocx.AddSymbolToSingleWall(sId, wId);
     }
 
     public virtual int GetWallFromSymbol(int sId)
@@ -623,8 +585,7 @@ namespace AxEWDRAWLib
       {
         throw new AxHost.InvalidActiveXStateException("GetWallFromSymbol", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      int wallFromSymbol = this.ocx.GetWallFromSymbol(sId);
-      return wallFromSymbol;
+      return this.ocx.GetWallFromSymbol(sId);
     }
 
     public virtual bool UpdateSingleWall(int wId)
@@ -633,8 +594,7 @@ namespace AxEWDRAWLib
       {
         throw new AxHost.InvalidActiveXStateException("UpdateSingleWall", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      bool flag = this.ocx.UpdateSingleWall(wId);
-      return flag;
+      return this.ocx.UpdateSingleWall(wId);
     }
 
     public virtual void EnableAbsorbCloseMinz(bool isOn)
@@ -665,8 +625,7 @@ namespace AxEWDRAWLib
       {
         throw new AxHost.InvalidActiveXStateException("MakeSlopeArcPath", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      int num = this.ocx.MakeSlopeArcPath(aP1, aP2, aP3, osection, fsection, lsection, ang1, ang2);
-      return num;
+      return this.ocx.MakeSlopeArcPath(aP1, aP2, aP3, osection, fsection, lsection, ang1, ang2);
     }
 
     public virtual bool Ax1Align(int ent, object p1, object dir1, object p2, object dir2)
@@ -675,8 +634,7 @@ namespace AxEWDRAWLib
       {
         throw new AxHost.InvalidActiveXStateException("Ax1Align", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      bool flag = this.ocx.Ax1Align(ent, p1, dir1, p2, dir2);
-      return flag;
+      return this.ocx.Ax1Align(ent, p1, dir1, p2, dir2);
     }
 
     /// <summary>
@@ -720,8 +678,7 @@ namespace AxEWDRAWLib
       {
         throw new AxHost.InvalidActiveXStateException("SingleEntCopy", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      int num = this.ocx.SingleEntCopy(iD, from, to);
-      return num;
+      return this.ocx.SingleEntCopy(iD, from, to);
     }
 
     public virtual bool Is2DLineOver(double sx1, double sy1, double ex1, double ey1, double sx2, double sy2, double ex2, double ey2)
@@ -730,8 +687,7 @@ namespace AxEWDRAWLib
       {
         throw new AxHost.InvalidActiveXStateException("Is2DLineOver", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      bool flag = this.ocx.Is2DLineOver(sx1, sy1, ex1, ey1, sx2, sy2, ex2, ey2);
-      return flag;
+      return this.ocx.Is2DLineOver(sx1, sy1, ex1, ey1, sx2, sy2, ex2, ey2);
     }
 
     public virtual bool ForwardCamera(int itype, double cspace)
@@ -740,8 +696,7 @@ namespace AxEWDRAWLib
       {
         throw new AxHost.InvalidActiveXStateException("ForwardCamera", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      bool flag = this.ocx.ForwardCamera(itype, cspace);
-      return flag;
+      return this.ocx.ForwardCamera(itype, cspace);
     }
 
     public virtual void EnableSelWhenInnerOrbit(bool isOn)
@@ -759,8 +714,7 @@ namespace AxEWDRAWLib
       {
         throw new AxHost.InvalidActiveXStateException("FurnitureScaleByXYZAxis", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      bool flag = this.ocx.FurnitureScaleByXYZAxis(ent, atype, sca);
-      return flag;
+      return this.ocx.FurnitureScaleByXYZAxis(ent, atype, sca);
     }
 
     public virtual void RightButtonOrbit(bool isOn)
@@ -800,8 +754,7 @@ namespace AxEWDRAWLib
       {
         throw new AxHost.InvalidActiveXStateException("EyeLineInsAABBs", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      bool flag = this.ocx.EyeLineInsAABBs(x, y, minX, minY, minZ, maxX, maxY, maxZ, ref insX, ref insY, ref insZ);
-      return flag;
+      return this.ocx.EyeLineInsAABBs(x, y, minX, minY, minZ, maxX, maxY, maxZ, ref insX, ref insY, ref insZ);
     }
 
     public virtual void EnableSingleSelWhenMDown(bool isOn)
@@ -862,8 +815,7 @@ namespace AxEWDRAWLib
       {
         throw new AxHost.InvalidActiveXStateException("MakePtsCloud", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      int num = this.ocx.MakePtsCloud(r, g, b, size);
-      return num;
+      return this.ocx.MakePtsCloud(r, g, b, size);
     }
 
     /// <summary>
@@ -889,8 +841,7 @@ namespace AxEWDRAWLib
       {
         throw new AxHost.InvalidActiveXStateException("MakeLinesCloud", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      int num = this.ocx.MakeLinesCloud(r, g, b, width);
-      return num;
+      return this.ocx.MakeLinesCloud(r, g, b, width);
     }
   }
 }

@@ -14,24 +14,21 @@ namespace AxEWDRAWLib
                 throw new AxHost.InvalidActiveXStateException("GetTriArea", AxHost.ActiveXInvokeKind.MethodInvoke);
             // The three points are passed as nine separate coordinates in the order x, y, z for
             // each vertex in turn.
-            double num = this.ocx.GetTriArea(x1, y1, z1, x2, y2, z2, x3, y3, z3);
-            return num;
+            return this.ocx.GetTriArea(x1, y1, z1, x2, y2, z2, x3, y3, z3);
         }
 
         public virtual bool DisplayCAEWireframe(int ent, bool isDisplay)
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("DisplayCAEWireframe", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool flag = this.ocx.DisplayCAEWireframe(ent, isDisplay);
-            return flag;
+            return this.ocx.DisplayCAEWireframe(ent, isDisplay);
         }
 
         public virtual bool GetCAEData(int ent)
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetCAEData", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool flag = this.ocx.GetCAEData(ent);
-            return flag;
+            return this.ocx.GetCAEData(ent);
         }
 
         public virtual void SetCAEWireColor(int r, int g, int b)
@@ -45,8 +42,7 @@ namespace AxEWDRAWLib
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("Seek3DSolidHole", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int num = this.ocx.Seek3DSolidHole(ent);
-            return num;
+            return this.ocx.Seek3DSolidHole(ent);
         }
 
         /// <summary>
@@ -58,8 +54,7 @@ namespace AxEWDRAWLib
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("Set6AxTarget", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool flag = this.ocx.Set6AxTarget(pnt, dir);
-            return flag;
+            return this.ocx.Set6AxTarget(pnt, dir);
         }
 
         /// <summary>
@@ -73,8 +68,7 @@ namespace AxEWDRAWLib
             // The ref parameters are passed straight through so that the component can write into
             // the caller's variables. Changing any of them to a by-value copy would silently lose
             // the results.
-            bool flag = this.ocx.Get6AxLine(index, ref x1, ref y1, ref z1, ref x2, ref y2, ref z2, ref vx, ref vy, ref vz, ref a1, ref a2, ref itype);
-            return flag;
+            return this.ocx.Get6AxLine(index, ref x1, ref y1, ref z1, ref x2, ref y2, ref z2, ref vx, ref vy, ref vz, ref a1, ref a2, ref itype);
         }
 
         /// <summary>
@@ -100,8 +94,7 @@ namespace AxEWDRAWLib
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetTETNum", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int num = this.ocx.GetTETNum();
-            return num;
+            return this.ocx.GetTETNum();
         }
 
         /// <summary>
@@ -112,16 +105,14 @@ namespace AxEWDRAWLib
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetTET", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool flag = this.ocx.GetTET(index, ref x1, ref y1, ref z1, ref x2, ref y2, ref z2, ref x3, ref y3, ref z3, ref x4, ref y4, ref z4);
-            return flag;
+            return this.ocx.GetTET(index, ref x1, ref y1, ref z1, ref x2, ref y2, ref z2, ref x3, ref y3, ref z3, ref x4, ref y4, ref z4);
         }
 
         public virtual bool DeleteCAEWire(int ent)
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("DeleteCAEWire", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool flag = this.ocx.DeleteCAEWire(ent);
-            return flag;
+            return this.ocx.DeleteCAEWire(ent);
         }
 
         public virtual void DeleteAllMesh()
@@ -140,32 +131,28 @@ namespace AxEWDRAWLib
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("ForceUV2DEnt", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool flag = this.ocx.ForceUV2DEnt(ent, minX, minY, maxX, maxY);
-            return flag;
+            return this.ocx.ForceUV2DEnt(ent, minX, minY, maxX, maxY);
         }
 
         public virtual string GetTextureFile(int ent)
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetTextureFile", AxHost.ActiveXInvokeKind.MethodInvoke);
-            string str = this.ocx.GetTextureFile(ent);
-            return str;
+            return this.ocx.GetTextureFile(ent);
         }
 
         public virtual int GetEntDisplayMode(int ent)
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetEntDisplayMode", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int num = this.ocx.GetEntDisplayMode(ent);
-            return num;
+            return this.ocx.GetEntDisplayMode(ent);
         }
 
         public virtual int GetForceUVSize()
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetForceUVSize", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int num = this.ocx.GetForceUVSize();
-            return num;
+            return this.ocx.GetForceUVSize();
         }
 
         /// <summary>
@@ -176,8 +163,7 @@ namespace AxEWDRAWLib
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetForceUV", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool flag = this.ocx.GetForceUV(index, ref u, ref v);
-            return flag;
+            return this.ocx.GetForceUV(index, ref u, ref v);
         }
 
         public virtual void AddForceUV(double u, double v)
@@ -202,16 +188,14 @@ namespace AxEWDRAWLib
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("ForceUV2DEntFromUVS", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool flag = this.ocx.ForceUV2DEntFromUVS(ent);
-            return flag;
+            return this.ocx.ForceUV2DEntFromUVS(ent);
         }
 
         public virtual int SRegion()
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SRegion", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int num = this.ocx.SRegion();
-            return num;
+            return this.ocx.SRegion();
         }
 
         public virtual void EnableSeekHoleSection(bool isOn)
@@ -260,8 +244,7 @@ namespace AxEWDRAWLib
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetDimZMostTop", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool flag = this.ocx.SetDimZMostTop(ent, isOn);
-            return flag;
+            return this.ocx.SetDimZMostTop(ent, isOn);
         }
 
         /// <summary>
@@ -273,40 +256,35 @@ namespace AxEWDRAWLib
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("CreateFlatStrDim", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int num = this.ocx.CreateFlatStrDim(pt, font, height, text, lr, lg, lb, tR, tG, tB, wx, wy, lwidth);
-            return num;
+            return this.ocx.CreateFlatStrDim(pt, font, height, text, lr, lg, lb, tR, tG, tB, wx, wy, lwidth);
         }
 
         public virtual bool DeleteFlatStrDim(int iD)
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("DeleteFlatStrDim", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool flag = this.ocx.DeleteFlatStrDim(iD);
-            return flag;
+            return this.ocx.DeleteFlatStrDim(iD);
         }
 
         public virtual bool SetFlatStrDimText(int iD, string text)
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetFlatStrDimText", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool flag = this.ocx.SetFlatStrDimText(iD, text);
-            return flag;
+            return this.ocx.SetFlatStrDimText(iD, text);
         }
 
         public virtual bool AddGT(int num, double dia, int s, int f0, int f1, int f2, int up, string beginord, string endord, int state)
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("AddGT", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool flag = this.ocx.AddGT(num, dia, s, f0, f1, f2, up, beginord, endord, state);
-            return flag;
+            return this.ocx.AddGT(num, dia, s, f0, f1, f2, up, beginord, endord, state);
         }
 
         public virtual bool DeleteGT(int num)
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("DeleteGT", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool flag = this.ocx.DeleteGT(num);
-            return flag;
+            return this.ocx.DeleteGT(num);
         }
 
         public virtual void ClearGT()
@@ -324,8 +302,7 @@ namespace AxEWDRAWLib
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("ImpFbx", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int num = this.ocx.ImpFbx(filename, isGroup, grpname, lod_percent, grpptinx, grpplaninx, isSaveGroup, simplepath, smoothpath);
-            return num;
+            return this.ocx.ImpFbx(filename, isGroup, grpname, lod_percent, grpptinx, grpplaninx, isSaveGroup, simplepath, smoothpath);
         }
 
         public virtual void SetFbxLodLowPass(int lowpass)
@@ -339,8 +316,7 @@ namespace AxEWDRAWLib
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetBackgroundRGBColor", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool flag = this.ocx.SetBackgroundRGBColor(r, g, b);
-            return flag;
+            return this.ocx.SetBackgroundRGBColor(r, g, b);
         }
 
         public virtual void ConvertBMPToPng(string bmpfile, string pngfile)
@@ -354,8 +330,7 @@ namespace AxEWDRAWLib
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SaveBMPWithRatioRGB", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool flag = this.ocx.SaveBMPWithRatioRGB(file, width, r, g, b);
-            return flag;
+            return this.ocx.SaveBMPWithRatioRGB(file, width, r, g, b);
         }
 
         /// <summary>
@@ -365,16 +340,14 @@ namespace AxEWDRAWLib
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("Make2DWinFrame", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int num = this.ocx.Make2DWinFrame(width, p1, p2, issewing);
-            return num;
+            return this.ocx.Make2DWinFrame(width, p1, p2, issewing);
         }
 
         public virtual int Make2DWinOutLine(double width, bool issewing)
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("Make2DWinOutLine", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int num = this.ocx.Make2DWinOutLine(width, issewing);
-            return num;
+            return this.ocx.Make2DWinOutLine(width, issewing);
         }
 
         /// <summary>
@@ -409,8 +382,7 @@ namespace AxEWDRAWLib
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("Get2DWinRegionSize", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int num = this.ocx.Get2DWinRegionSize();
-            return num;
+            return this.ocx.Get2DWinRegionSize();
         }
 
         public virtual void Clear2DWinRegion()
@@ -424,8 +396,7 @@ namespace AxEWDRAWLib
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("Get2DWinRegion", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int num = this.ocx.Get2DWinRegion(index);
-            return num;
+            return this.ocx.Get2DWinRegion(index);
         }
 
         /// <summary>
@@ -446,16 +417,14 @@ namespace AxEWDRAWLib
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("Get2DWinRegionSegSize", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int num = this.ocx.Get2DWinRegionSegSize(index);
-            return num;
+            return this.ocx.Get2DWinRegionSegSize(index);
         }
 
         public virtual int Get2DWinBarSize()
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("Get2DWinBarSize", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int num = this.ocx.Get2DWinBarSize();
-            return num;
+            return this.ocx.Get2DWinBarSize();
         }
 
         /// <summary>
@@ -473,8 +442,7 @@ namespace AxEWDRAWLib
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("Get2DWinBarSegSize", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int num = this.ocx.Get2DWinBarSegSize(index);
-            return num;
+            return this.ocx.Get2DWinBarSegSize(index);
         }
 
         public virtual void Clear2DWinBar()
@@ -499,16 +467,14 @@ namespace AxEWDRAWLib
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("Split2DWinRegion", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool flag = this.ocx.Split2DWinRegion(type, width, xoff, yoff);
-            return flag;
+            return this.ocx.Split2DWinRegion(type, width, xoff, yoff);
         }
 
         public virtual bool Divide2DWinRegion(int type, int divNum, double width)
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("Divide2DWinRegion", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool flag = this.ocx.Divide2DWinRegion(type, divNum, width);
-            return flag;
+            return this.ocx.Divide2DWinRegion(type, divNum, width);
         }
 
         /// <summary>
@@ -519,8 +485,7 @@ namespace AxEWDRAWLib
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("Get2DLineIns", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool flag = this.ocx.Get2DLineIns(sx1, sy1, ex1, ey1, sx2, sy2, ex2, ey2, ref insX, ref insY);
-            return flag;
+            return this.ocx.Get2DLineIns(sx1, sy1, ex1, ey1, sx2, sy2, ex2, ey2, ref insX, ref insY);
         }
 
         /// <summary>
@@ -531,8 +496,7 @@ namespace AxEWDRAWLib
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("Get2DLineArcIns", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int num = this.ocx.Get2DLineArcIns(sx1, sy1, ex1, ey1, arcfx, arcfy, arcmx, arcmy, arcex, arcey);
-            return num;
+            return this.ocx.Get2DLineArcIns(sx1, sy1, ex1, ey1, arcfx, arcfy, arcmx, arcmy, arcex, arcey);
         }
 
         public virtual void Replace2DWin(int ent)
@@ -562,8 +526,7 @@ namespace AxEWDRAWLib
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetRadHighArc3P", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool flag = this.ocx.GetRadHighArc3P(pnt1, pnt2, pnt3, ref rad, ref higharch, ref cx, ref cy, ref cz, ref length);
-            return flag;
+            return this.ocx.GetRadHighArc3P(pnt1, pnt2, pnt3, ref rad, ref higharch, ref cx, ref cy, ref cz, ref length);
         }
 
         public virtual void ForceDimAtMid(bool isOn)
@@ -577,24 +540,21 @@ namespace AxEWDRAWLib
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("DelOrgPlank", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool flag = this.ocx.DelOrgPlank(ent);
-            return flag;
+            return this.ocx.DelOrgPlank(ent);
         }
 
         public virtual bool SetPlankCName(int ent, string cName)
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetPlankCName", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool flag = this.ocx.SetPlankCName(ent, cName);
-            return flag;
+            return this.ocx.SetPlankCName(ent, cName);
         }
 
         public virtual bool InitComposePage(int width, int height, int inoff)
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("InitComposePage", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool flag = this.ocx.InitComposePage(width, height, inoff);
-            return flag;
+            return this.ocx.InitComposePage(width, height, inoff);
         }
 
         public virtual void SetComposePageOffOutLine(bool isOn)
@@ -615,24 +575,21 @@ namespace AxEWDRAWLib
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("EntToPlank", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool flag = this.ocx.EntToPlank(ent, code, scode);
-            return flag;
+            return this.ocx.EntToPlank(ent, code, scode);
         }
 
         public virtual int GetDesignPlankID(int index)
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetDesignPlankID", AxHost.ActiveXInvokeKind.MethodInvoke);
-            int num = this.ocx.GetDesignPlankID(index);
-            return num;
+            return this.ocx.GetDesignPlankID(index);
         }
 
         public virtual string GetFurnitureOrder()
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetFurnitureOrder", AxHost.ActiveXInvokeKind.MethodInvoke);
-            string str = this.ocx.GetFurnitureOrder();
-            return str;
+            return this.ocx.GetFurnitureOrder();
         }
 
         /// <summary>
@@ -643,8 +600,7 @@ namespace AxEWDRAWLib
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetWJParamaters", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool flag = this.ocx.GetWJParamaters(index, ref wjtype, ref htype, ref etype, ref hpr1, ref hpr2, ref hpr3, ref hpr4);
-            return flag;
+            return this.ocx.GetWJParamaters(index, ref wjtype, ref htype, ref etype, ref hpr1, ref hpr2, ref hpr3, ref hpr4);
         }
 
         /// <summary>
@@ -655,40 +611,35 @@ namespace AxEWDRAWLib
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("AddSelfDefHole", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool flag = this.ocx.AddSelfDefHole(ent, cx, cy, cz, dia, depth, vx, vy, vz, htype);
-            return flag;
+            return this.ocx.AddSelfDefHole(ent, cx, cy, cz, dia, depth, vx, vy, vz, htype);
         }
 
         public virtual bool DelSelfDefHoleByIndex(int ent, int index)
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("DelSelfDefHoleByIndex", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool flag = this.ocx.DelSelfDefHoleByIndex(ent, index);
-            return flag;
+            return this.ocx.DelSelfDefHoleByIndex(ent, index);
         }
 
         public virtual bool ForceRestorePlankCoordSys()
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("ForceRestorePlankCoordSys", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool flag = this.ocx.ForceRestorePlankCoordSys();
-            return flag;
+            return this.ocx.ForceRestorePlankCoordSys();
         }
 
         public virtual bool IsPlank(int ent)
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("IsPlank", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool flag = this.ocx.IsPlank(ent);
-            return flag;
+            return this.ocx.IsPlank(ent);
         }
 
         public virtual bool SetPlankName(int ent, string name)
         {
             if (this.ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SetPlankName", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool flag = this.ocx.SetPlankName(ent, name);
-            return flag;
+            return this.ocx.SetPlankName(ent, name);
         }
     }
 }
