@@ -1,8 +1,3 @@
-using System.ComponentModel.Design;
-using System.ComponentModel.Design.Serialization;
-using System.Windows.Forms.Design;
-using System.Runtime.CompilerServices;
-
 namespace AxEWDRAWLib
 {
     public partial class AxEWdraw : System.Windows.Forms.AxHost

@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.Drawing.Design;
-using System.ComponentModel.Design;
 namespace AxEWDRAWLib
 {
 	public partial class AxEWdraw  : AxHost
